@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using Detox.FlowChart;
-using Detox.FlowChart.UnityEvents;
 
 public partial class Bomb : uScriptLogic
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using UnityEngine.UI;
-using Pathfinding;
 using UnityEngine;
 
 ///<summary>

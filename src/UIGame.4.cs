@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
-using UnityEngine.Serialization;
 using Object=UnityEngine.Object;
 
 public partial class UIGame : uScriptLogic

@@ -1,4 +1,4 @@
-using uScriptAct;using System;using System.Collections;using System.Collections.Generic;using UnityEngine;using Object = UnityEngine.Object;using Random = System.Random;using uScriptConditional;using System.Reflection;using Component = UnityEngine.Component;
+using System;using System.Collections;using System.Collections.Generic;using UnityEngine;using Object = UnityEngine.Object;using Random = System.Random;using System.Reflection;using Component = UnityEngine.Component;
 
 public partial class UIGame : uScriptLogic
 {

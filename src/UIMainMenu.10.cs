@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScript;
-using uScriptAct;
 
 /// <summary>
 /// uScriptGraph. 

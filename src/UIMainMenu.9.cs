@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using JsonFx.Json;
-using Ionic.Zip;
 using UnityEngine;
 using System.Linq;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using JsonFx.Json;
 
 #pragma warning disable 0162
 #pragma warning disable 0219

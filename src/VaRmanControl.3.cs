@@ -1,6 +1,4 @@
 using System;
-using MoBehavior;
-using uScriptCode;
 using UnityEngine;
 
 #pragma warning disable 0108

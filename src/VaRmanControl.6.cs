@@ -1,9 +1,6 @@
 using UnityEngine;   //Access to Unity specific functions
 
 //This is the class that describes the visual script at class level.
-[FriendlyNameAttribute("Untitled","")]
-[NodePath("Graphs")]
-[System.Serializable]  // required for subgraphs
 public partial class VaRmanControl : uScriptLogic {
    /// <summary>
    /// Computes the next candidate point as the live position plus DragDirection. For example (1, 0,

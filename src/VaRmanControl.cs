@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using JsonFx.Json;
 using UnityEngine;
 using Object = UnityEngine.Object;
                                                         
@@ -11,7 +10,7 @@ using Object = UnityEngine.Object;
 [FriendlyName("Untitled","")]
 [NodePath("Graphs")]
 [System.Serializable]
-public class VaRmanControl : uScriptLogic {
+public partial class VaRmanControl : uScriptLogic {
    private UnityEngine.GameObject parentGameObject;
    private uScript_GUI thisScriptsOnGuiListener;
    /// <summary>

@@ -1,5 +1,4 @@
 #if !UNITY_FLASH
- using uScript = uScriptGraph ;
 #endif
 
 using UnityEngine;

@@ -47,18 +47,18 @@ public partial class WarsMode : uScriptLogic
 			// detach.
 			if ((UnityEngine.Object) null != (UnityEngine.Object) this.local_89_UnityEngine_GameObject_previous)
 			{
-				uScript_Mouse component1 = this.local_89_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
-				if ((UnityEngine.Object) null != (UnityEngine.Object) component1)
+				uScript_Mouse previousMouse = this.local_89_UnityEngine_GameObject_previous.GetComponent<uScript_Mouse>();
+				if ((UnityEngine.Object) null != (UnityEngine.Object) previousMouse)
 				{
 					// Removing a new delegate works because delegates compare equal by target and
 					// method. The handler list here must stay the same as the one at 57 and the
 					// one in UnregisterEventListeners.
-					component1.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_51);
-					component1.OnOver -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnOver_51);
-					component1.OnExit -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnExit_51);
-					component1.OnDown -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnDown_51);
-					component1.OnUp -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnUp_51);
-					component1.OnDrag -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnDrag_51);
+					previousMouse.OnEnter -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnEnter_51);
+					previousMouse.OnOver -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnOver_51);
+					previousMouse.OnExit -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnExit_51);
+					previousMouse.OnDown -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnDown_51);
+					previousMouse.OnUp -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnUp_51);
+					previousMouse.OnDrag -= new uScript_Mouse.uScriptEventHandler(this.Instance_OnDrag_51);
 				}
 			}
 			// The copy is updated before subscribing. The next pass therefore sees no change and

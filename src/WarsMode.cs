@@ -1,5 +1,4 @@
 using System;
-using uScriptCode;
 
 [NodePath("Graphs")]
 

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System;
-using uScript;
-using uScriptConditions;
-using uScriptActions;
 
 public partial class WarsVariables : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 [FriendlyNameAttribute("Untitled", ""), NodePath("Graphs")]
 [System.SerializableAttribute()]
 public partial class WarsVariables : uScriptLogic

@@ -1,0 +1,25 @@
+// Stand-in for A* Pathfinding Project's AIPath: no navigation mesh; while enabled it moves its
+// object straight towards its target at speed, and stops within endReachedDistance of it.
+using UnityEngine;
+
+public class AIPath : MonoBehaviour
+{
+    public Transform target;
+    public float speed = 3f;
+    public float turningSpeed = 5f;
+    public float endReachedDistance = 0.2f;
+    public float repathRate = 0.5f;
+    public bool canMove = true;
+
+    public bool TargetReached { get; private set; }
+
+    protected virtual void Update()
+    {
+        if (!canMove || target == null) return;
+        Vector3 to = target.position - transform.position;
+        to.y = 0;
+        TargetReached = to.magnitude <= endReachedDistance;
+        if (TargetReached) return;
+        transform.position = Vector3.MoveTowards(transform.position, transform.position + to, speed * Time.deltaTime);
+    }
+}
