@@ -22,15 +22,19 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, float>> destroyQueue = new List<KeyValuePair<Object, float>>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
         static bool inFrame;
+        /// <summary>While a scene is built, its components wake only once all its objects exist.</summary>
+        static List<Component> waking;
         internal static string pendingLevel;
 
-        public static void Print(string line) { Out.WriteLine(line); }
+        /// <summary>Prints one line; nothing is printed while a scene is being built.</summary>
+        public static void Print(string line) { if (waking == null) Out.WriteLine(line); }
 
         internal static IEnumerable<GameObject> Live { get { return all.Where(g => !g.destroyed).ToList(); } }
         internal static void Register(GameObject g) { all.Add(g); }
 
         /// <summary>Registers the builder that makes a scene's objects when the game loads it by name.</summary>
         public static void RegisterScene(string name, Action build) { scenes[name] = build; }
+        internal static bool HasScene(string name) { return name != null && scenes.ContainsKey(name); }
 
         /// <summary>Forgets every object, scene, preference, input and clock: a fresh engine.</summary>
         public static void Reset()
@@ -41,6 +45,7 @@ namespace UnityEngine
             destroyQueue.Clear();
             Errors.Clear();
             pendingLevel = null;
+            waking = null;
             HasQuit = false;
             inFrame = false;
             PlayerPrefs.DeleteAll();
@@ -98,6 +103,11 @@ namespace UnityEngine
         /// <summary>Awake once, then OnEnable for an enabled behaviour, when its object is active.</summary>
         internal static void Activate(Component c)
         {
+            if (waking != null && !c.awoken)
+            {
+                if (!waking.Contains(c)) waking.Add(c);
+                return;
+            }
             if (!c.awoken)
             {
                 c.awoken = true;
@@ -181,7 +191,17 @@ namespace UnityEngine
             Time.timeSinceLevelLoad = 0;
             Application.loadedLevelName = name;
             Print("level loaded: " + name);
-            build();
+            waking = new List<Component>();
+            try
+            {
+                build();
+            }
+            finally
+            {
+                List<Component> built = waking;
+                waking = null;
+                foreach (Component c in built) if (!c.destroyed && c.gameObject.activeInHierarchy) Activate(c);
+            }
         }
     }
 }

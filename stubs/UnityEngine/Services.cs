@@ -177,6 +177,8 @@ namespace UnityEngine
 
         /// <summary>Loads at the end of the current frame (at once outside a frame).</summary>
         public static void LoadLevel(string name) { Host.LoadLevel(name); }
+        /// <summary>Whether the host registered a scene of that name.</summary>
+        public static bool CanStreamedLevelBeLoaded(string name) { return Host.HasScene(name); }
         public static void Quit() { Host.HasQuit = true; Host.Print("quit"); }
         public static void OpenURL(string url) { Host.Print("open " + url); }
     }
@@ -215,6 +217,11 @@ namespace UnityEngine
             return null;
         }
         public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
+        /// <summary>Every live component of the type, on active and inactive objects.</summary>
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object
+        {
+            return Host.Live.SelectMany(g => g.components).OfType<T>().Where(c => !c.destroyed).ToArray();
+        }
     }
 
     public static class Debug

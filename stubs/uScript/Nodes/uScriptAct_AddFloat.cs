@@ -1,0 +1,15 @@
+// Stand-in for uScript's Add Float node (uScriptAct_AddFloat): the sum of every value in A and in
+// B, as a float and cut to an int.
+public class uScriptAct_AddFloat : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(float[] A, float[] B, out float FloatResult, out int IntResult)
+    {
+        float sum = 0;
+        foreach (float a in A) sum += a;
+        foreach (float b in B) sum += b;
+        FloatResult = sum;
+        IntResult = (int)sum;
+    }
+}
