@@ -61,7 +61,7 @@ static class LevelScene
 
         GameObject player = Character("Player", start, kind, pointer);
         List<GameObject> ghosts = new List<GameObject>();
-        for (int i = 0; i < ghostCells.Count; i++)
+        for (int i = 0; i < (kind == Kind.Wars ? 3 : ghostCells.Count); i++)
             ghosts.Add(kind == Kind.Wars ? Rival(i + 1, ghostCells[i]) : Ghost(GhostNames[i], ghostCells[i]));
 
         Graph(Obj("Variables"), "Variables_Component", ("Vidas", 2), ("Wars", kind == Kind.Wars),

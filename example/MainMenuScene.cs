@@ -52,6 +52,16 @@ static class MainMenuScene
         Actor("FantasmaNaranja", new Vector3(4, 0, 0), "Bone07", "MaterialNaranja");
         Actor("FantasmaRosa", new Vector3(6, 0, 0), "Bone12", "MaterialRosa");
 
+        if (GameObject.Find("API") == null)
+        {
+            // The ads object lives on through the level loads (the ads plug-in keeps it; the
+            // plug-in itself is not here: nothing answers the ad requests).
+            GameObject api = Obj("API");
+            api.With<uScript_CustomEvent>();
+            Object.DontDestroyOnLoad(api);
+            Graph(api, "API_Component");
+        }
+
         GameObject menu = Obj("UIMainMenu", null, UiOrigin, UI);
         menu.With<TweenPosition>();
         menu.With<uScript_CustomEvent>();

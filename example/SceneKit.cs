@@ -6,7 +6,7 @@ using UnityEngine;
 /// What the host needs to build a scene as the game's scenes hold it: objects, tags, layers,
 /// colliders, sounds, UI widgets and the graphs' components. Art is blank.
 /// </summary>
-static class SceneKit
+public static class SceneKit
 {
     // Layers, as the project's settings name them.
     public const int UI = 5, Body = 18, Walls = 10, Floor = 11, Dots = 12, Pills = 13, DotEater = 14, PillEater = 15,
@@ -43,8 +43,8 @@ static class SceneKit
 
     public static T With<T>(this GameObject g) where T : Component { return g.AddComponent<T>(); }
 
-    /// <summary>Each scene opens with the uScript master object, the UI camera "Camera" and the game's
-    /// "Main Camera" (tagged MainCamera) looking down on the maze.</summary>
+    /// <summary>Each scene opens with the uScript master object, the UI camera "Camera", the game's
+    /// "Main Camera" (tagged MainCamera) looking down on the maze, and the analytics object.</summary>
     public static GameObject Begin()
     {
         SetLayerMatrix();
@@ -54,6 +54,9 @@ static class SceneKit
         GameObject main = Obj("Main Camera", null, new Vector3(0, 15, 0), 0, "MainCamera");
         main.transform.rotation = Quaternion.Euler(90, 0, 0);
         main.With<Camera>();
+        GameObject analytics = Obj("GoogleAnalytics");
+        analytics.With<GoogleAnalytics>();
+        Graph(analytics, "GoogleAnalyticsUscript_Component");
         return master;
     }
 

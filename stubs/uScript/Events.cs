@@ -5,17 +5,24 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-/// <summary>On the master: uScriptStart when it starts, then uScriptLateStart once.</summary>
+/// <summary>On the master: uScriptStart on its first frame, then uScriptLateStart once, at the end
+/// of that frame. Graphs that live on from an earlier scene hook the new master in their Update, so
+/// they hear this scene's start too.</summary>
 public class uScript_Global : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler uScriptStart;
     public event uScriptEventHandler uScriptLateStart;
-    bool lateStarted;
-
-    void Start() { uScriptStart?.Invoke(this, EventArgs.Empty); }
+    bool started, lateStarted;
 
     void Update()
+    {
+        if (started) return;
+        started = true;
+        uScriptStart?.Invoke(this, EventArgs.Empty);
+    }
+
+    void LateUpdate()
     {
         if (lateStarted) return;
         lateStarted = true;
