@@ -55,9 +55,9 @@ static class LevelScene
         Hud(kind);
         GameObject pointer = Obj("Puntero1", null, start);
         pointer.With<MeshRenderer>();
+        // Active at the start: VaRmanControl finds "Puntero2" by name when it starts.
         GameObject preview = Obj("Puntero2", null, start);
         preview.With<MeshRenderer>();
-        preview.SetActive(false);
 
         GameObject player = Character("Player", start, kind, pointer);
         List<GameObject> ghosts = new List<GameObject>();

@@ -561,8 +561,6 @@ public partial class VaRmanControl : uScriptLogic
          list.Add(Puntero1);
          logic_uScriptAct_SetGameObjectPosition_Target_13 = list.ToArray();
       }
-      // The position write uses the node's AsOffset and AsLocal fields as they are set. If
-      // AsOffset is on, local_28 is added to the current position rather than placed there.
       logic_uScriptAct_SetGameObjectPosition_Position_13 = (UnityEngine.Vector3)local_28_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_13.In(logic_uScriptAct_SetGameObjectPosition_Target_13, logic_uScriptAct_SetGameObjectPosition_Position_13, logic_uScriptAct_SetGameObjectPosition_AsOffset_13, logic_uScriptAct_SetGameObjectPosition_AsLocal_13);
 

@@ -113,10 +113,10 @@ public partial class VaRmanControl : uScriptLogic {
    private float logic_uScriptAct_RoundFloat_FloatResult_12;
    private int logic_uScriptAct_RoundFloat_IntResult_12;
    /// <summary>
-   /// AsOffset is true and AsLocal is false for every position node in this class. Each node
-   /// therefore stores a world-space offset, not an absolute or local position.
+   /// AsOffset and AsLocal are false for every position node in this class. Each node
+   /// therefore places its target at an absolute world position.
    /// </summary>
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_13 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_13 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_13 = (bool) false;
    private float logic_uScriptAct_SetComponentsVector3_X_14 = (float) 0;
    private float logic_uScriptAct_SetComponentsVector3_Y_14 = (float) 0;
@@ -134,7 +134,7 @@ public partial class VaRmanControl : uScriptLogic {
    private float logic_uScriptAct_GetComponentsVector3_X_32 = (float) 0;
    private float logic_uScriptAct_GetComponentsVector3_Y_32 = (float) 0;
    private float logic_uScriptAct_GetComponentsVector3_Z_32 = (float) 0;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_33 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_33 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_33 = (bool) false;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_39;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_40;
@@ -148,7 +148,7 @@ public partial class VaRmanControl : uScriptLogic {
    private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_45;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_53;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_56;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_57 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_57 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_57 = (bool) false;
    private float logic_uScriptAct_GetComponentsVector3_X_61 = (float) 0;
    private float logic_uScriptAct_GetComponentsVector3_Y_61 = (float) 0;
@@ -167,7 +167,7 @@ public partial class VaRmanControl : uScriptLogic {
    private float logic_uScriptAct_RoundFloat_Target_76 = (float) 0;
    private float logic_uScriptAct_RoundFloat_FloatResult_76;
    private int logic_uScriptAct_RoundFloat_IntResult_76;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_82 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_82 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_82 = (bool) false;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_83;
    private float logic_uScriptAct_GetComponentsVector2_X_86;
@@ -211,7 +211,7 @@ public partial class VaRmanControl : uScriptLogic {
    private float logic_uScriptAct_SetComponentsVector3_Z_122 = (float) 0;
    private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_122;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_126;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_128 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_128 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_128 = (bool) false;
    private float logic_uScriptAct_GetComponentsVector3_X_132 = (float) 0;
    private float logic_uScriptAct_GetComponentsVector3_Y_132 = (float) 0;
@@ -278,7 +278,7 @@ public partial class VaRmanControl : uScriptLogic {
    
    
    
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_205 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_205 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_205 = (bool) false;
    private float logic_veldaNo_PhysicsCheckSphere_radius_208 = (float) 0.1;
    /// <summary>
@@ -303,7 +303,7 @@ public partial class VaRmanControl : uScriptLogic {
    private float logic_uScriptAct_RaycastFromCursor_HitDistance_214;
    private UnityEngine.Vector3 logic_uScriptAct_RaycastFromCursor_HitLocation_214;
    private UnityEngine.Vector3 logic_uScriptAct_RaycastFromCursor_HitNormal_214;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_215 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_215 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_215 = (bool) false;
    private UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_219 = null;
    private float logic_uScriptAct_Delay_Duration_221 = (float) 0.5;
@@ -352,7 +352,7 @@ public partial class VaRmanControl : uScriptLogic {
    private int logic_uScriptAct_ApplicationInfo_targetFrameRate_229 = (int) 30;
    private UnityEngine.ThreadPriority logic_uScriptAct_ApplicationInfo_backgroundLoadingPriority_229 = UnityEngine.ThreadPriority.Normal;
    private string logic_uScriptAct_ApplicationInfo_unityVersion_229;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_232 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_232 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_232 = (bool) false;
    private UnityEngine.Vector3 logic_uScriptAct_AddVector3_Result_235;
    
@@ -384,7 +384,7 @@ public partial class VaRmanControl : uScriptLogic {
    private float logic_uScriptAct_RaycastFromScreenPoint_HitDistance_261;
    private UnityEngine.Vector3 logic_uScriptAct_RaycastFromScreenPoint_HitLocation_261;
    private UnityEngine.Vector3 logic_uScriptAct_RaycastFromScreenPoint_HitNormal_261;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_262 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_262 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_262 = (bool) false;
    private bool logic_uScriptCon_CompareBool_Bool_263 = (bool) true;
    private bool logic_uScriptAct_SetBool_Target_265 = (bool) true;
