@@ -143,13 +143,17 @@ static class LevelScene
             return c;
         }
         Graph(c, "WarsVariables_Component", ("Player", isPlayer), ("SkinMesh", model), ("MaterialOriginal", model.renderer.material), ("TiempoEntreAccion", 2f));
-        GameObject contact = Eater<CapsuleCollider>("ComeFantasmas", c, GhostContact);
-        contact.tag = "WarsFantasma";
+        // In Wars nothing turns these on at the countdown: they are on from the start. "ComeFantasmas"
+        // is solid, and a trigger only while its character has a pill (WarsPildoras).
+        GameObject contact = Trigger<CapsuleCollider>("ComeFantasmas", c, Vector3.zero, GhostContact, "WarsFantasma");
+        contact.GetComponent<Collider>().isTrigger = false;
         Graph(contact, "WarsComerFantasmas_Component");
-        Graph(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
+        Graph(Trigger<CapsuleCollider>("PildorasPlayer", c, Vector3.zero, PillEater), "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
         Graph(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater), "WarsCocos_Component");
-        Graph(Eater<CapsuleCollider>("ComeFruta", c, FruitEater), "WarsComerFruta_Component", ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
+        GameObject fruitEater = Trigger<CapsuleCollider>("ComeFruta", c, Vector3.zero, FruitEater);
+        Obj("EfectoPildoraRoja", fruitEater).With<ParticleSystem>();
+        Graph(fruitEater, "WarsComerFruta_Component", ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
         return c;
     }
 
@@ -182,7 +186,7 @@ static class LevelScene
         path.target = target.transform;
         path.speed = 3;
         path.enabled = false;
-        Graph(Obj("Cerebro", rival), "WarsRival_Component", ("Animar", rival.transform.Find("Rival" + n + "Model").gameObject), ("PosicionFantasma", target),
+        Graph(rival, "WarsRival_Component", ("Animar", rival.transform.Find("Rival" + n + "Model").gameObject), ("PosicionFantasma", target),
             ("VelocidadAnimacion", 1f), ("MaxDistance", 3f), ("MinMaxDistance", 1f));
         return rival;
     }

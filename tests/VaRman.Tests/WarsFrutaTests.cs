@@ -1,0 +1,53 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The fruit on the example's Wars level: hidden at the start, one of the four pickups
+/// under "FrutaWars" shows 10-25 s after a "Fruta" (here from a pill the player takes).</summary>
+public class WarsFrutaTests : EngineTest
+{
+    static readonly string[] Fruits = { "Bomba", "Mina", "PildoraRoja", "PildoraAmarilla" };
+
+    static int Shown { get { return Fruits.Count(f => GameObject.Find("FrutaWars/" + f) != null); } }
+
+    [Fact]
+    public void AFewSecondsAfterAPillOneFruitShowsWithItsSound()
+    {
+        Load("WarsNivel1");
+        Do("frames 2");
+        Assert.Equal(0, Shown);
+        Assert.NotNull(GameObject.Find("FrutaWars"));
+        Do("move Player 1 0 -1", "frames 2");
+        Run(9.9f);
+        Assert.Equal(0, Shown);
+        Run(15.2f);
+        Assert.Equal(1, Shown);
+        Assert.True(Saw("sound SonidoFruta") && Saw("event FrutaAparece from Fruta"));
+    }
+
+    [Fact]
+    public void AnotherFrutaStartsTheWaitAgain()
+    {
+        Load("WarsNivel1");
+        Do("frames 2", "move Player 1 0 -1", "frames 2");
+        Run(9.5f);
+        Do("move Player 9 0 -1", "frames 2");
+        Run(9.9f);
+        Assert.Equal(0, Shown);
+        Run(15.2f);
+        Assert.Equal(1, Shown);
+    }
+
+    [Theory]
+    [InlineData("LevelCompleted")]
+    [InlineData("LevelFailed")]
+    public void TheLevelsEndHidesTheFruitAndStopsTheWait(string end)
+    {
+        Load("WarsNivel1");
+        Do("frames 2", "move Player 1 0 -1", "frames 2");
+        uScriptCustomEvent.Send(end, uScriptCustomEvent.SendGroup.All, null);
+        Assert.Null(GameObject.Find("FrutaWars"));
+        Run(26f);
+        Assert.False(Saw("FrutaAparece"));
+    }
+}
