@@ -2171,6 +2171,11 @@ public class WarsRival : uScriptLogic
             logic_veldaNo_SetActive_Target_52 = tempList.ToArray();
         }
         logic_veldaNo_SetActive_veldaNo_SetActive_52.Active( logic_veldaNo_SetActive_Target_52, logic_veldaNo_SetActive_ApplyToChildren_52 );
+        bool logic_veldaNo_SetActive_veldaNo_SetActive_52_Out_0 = logic_veldaNo_SetActive_veldaNo_SetActive_52.Out;
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_52_Out_0 == true)
+        {
+            Relay_In_60();
+        }
     }
     
     private void Relay_Inactive_52()
@@ -2181,6 +2186,11 @@ public class WarsRival : uScriptLogic
             logic_veldaNo_SetActive_Target_52 = tempList.ToArray();
         }
         logic_veldaNo_SetActive_veldaNo_SetActive_52.Inactive( logic_veldaNo_SetActive_Target_52, logic_veldaNo_SetActive_ApplyToChildren_52 );
+        bool logic_veldaNo_SetActive_veldaNo_SetActive_52_Out_0 = logic_veldaNo_SetActive_veldaNo_SetActive_52.Out;
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_52_Out_0 == true)
+        {
+            Relay_In_60();
+        }
     }
     
     private void Relay_First_53()
