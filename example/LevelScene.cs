@@ -187,7 +187,8 @@ static class LevelScene
         return rival;
     }
 
-    /// <summary>Bomber and Wars: the bomb pool and the explosion pool of BomberMode on "Player".</summary>
+    /// <summary>Bomber and Wars: the bomb pool and the explosion pool of BomberMode on "Player". The bombs
+    /// are active when the level loads, so their graphs start with it; each puts itself away then.</summary>
     static void Bombs(GameObject player)
     {
         GameObject bombs = Obj("Bombs");
@@ -197,7 +198,6 @@ static class LevelScene
             GameObject bomb = Obj("Bomb" + i, bombs);
             bomb.With<MeshRenderer>();
             bomb.With<uScript_CustomEvent>();
-            bomb.SetActive(false);
             Graph(bomb, "Bomb_Component");
             pool.Add(bomb);
         }
@@ -215,20 +215,20 @@ static class LevelScene
             ("BombSize", 3), ("TotalBombs", 3));
     }
 
-    /// <summary>Wars: the mine pool, the fruit and the Wars HUD.</summary>
+    /// <summary>Wars: the mine pool (active below the floor, so each mine's graph finds its "X1" when the
+    /// level starts), the fruit and the Wars HUD.</summary>
     static void Wars(GameObject player)
     {
         GameObject mines = Obj("Mines");
         for (int i = 1; i <= 3; i++)
         {
-            GameObject mine = Trigger<BoxCollider>("Mine" + i, mines, Vector3.zero, MineTrigger);
+            GameObject mine = Trigger<BoxCollider>("Mine" + i, mines, new Vector3(0, -50, 0), MineTrigger);
             Model("MineBody", mine, "MaterialMina");
             GameObject blast = Trigger<BoxCollider>("X1", mine, Vector3.zero, Explosions, "Explosion");
             blast.GetComponent<BoxCollider>().size = new Vector3(2.9f, 1, 2.9f);
             blast.GetComponent<BoxCollider>().enabled = false;
             blast.With<ParticleSystem>();
             blast.SetActive(false);
-            mine.SetActive(false);
             Graph(mine, "Mine_Component");
         }
         GameObject fruit = Obj("FrutaWars", null, new Vector3(5, 0, -5));

@@ -5,19 +5,26 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-/// <summary>On the master: uScriptStart when it starts, then uScriptLateStart once.</summary>
+/// <summary>On the master: uScriptStart once in its first Update, when every Start of that frame has
+/// run (graphs take their owner in Start, and their start handlers use it), then uScriptLateStart
+/// once in that frame's LateUpdate.</summary>
 public class uScript_Global : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler uScriptStart;
     public event uScriptEventHandler uScriptLateStart;
-    bool lateStarted;
-
-    void Start() { uScriptStart?.Invoke(this, EventArgs.Empty); }
+    bool started, lateStarted;
 
     void Update()
     {
-        if (lateStarted) return;
+        if (started) return;
+        started = true;
+        uScriptStart?.Invoke(this, EventArgs.Empty);
+    }
+
+    void LateUpdate()
+    {
+        if (!started || lateStarted) return;
         lateStarted = true;
         uScriptLateStart?.Invoke(this, EventArgs.Empty);
     }
@@ -163,9 +170,13 @@ public class uScript_ApplicationFocus : MonoBehaviour
     void OnApplicationFocus(bool focus) { FocusEvent?.Invoke(this, new ApplicationFocusEventArgs(focus)); }
 }
 
-/// <summary>A graph's own events node; it holds nothing the graphs read.</summary>
+/// <summary>A graph's own events node: the graph calls OnEnable from its own OnEnable, which raises
+/// OnGraphEnable.</summary>
 public class uScript_GraphEvents : uScriptLogic
 {
+    public event EventHandler OnGraphEnable;
+
+    public void OnEnable() { OnGraphEnable?.Invoke(this, EventArgs.Empty); }
 }
 
 public class uScript_Lerper
