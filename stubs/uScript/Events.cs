@@ -5,9 +5,9 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-/// <summary>On the master: uScriptStart on its first frame, then uScriptLateStart once, at the end
-/// of that frame. Graphs that live on from an earlier scene hook the new master in their Update, so
-/// they hear this scene's start too.</summary>
+/// <summary>On the master: uScriptStart once in its first Update, when every Start of that frame has
+/// run (graphs take their owner in Start, and their start handlers use it), then uScriptLateStart
+/// once in that frame's LateUpdate.</summary>
 public class uScript_Global : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
@@ -24,7 +24,7 @@ public class uScript_Global : MonoBehaviour
 
     void LateUpdate()
     {
-        if (lateStarted) return;
+        if (!started || lateStarted) return;
         lateStarted = true;
         uScriptLateStart?.Invoke(this, EventArgs.Empty);
     }
@@ -170,9 +170,13 @@ public class uScript_ApplicationFocus : MonoBehaviour
     void OnApplicationFocus(bool focus) { FocusEvent?.Invoke(this, new ApplicationFocusEventArgs(focus)); }
 }
 
-/// <summary>A graph's own events node; it holds nothing the graphs read.</summary>
+/// <summary>A graph's own events node: the graph calls OnEnable from its own OnEnable, which raises
+/// OnGraphEnable.</summary>
 public class uScript_GraphEvents : uScriptLogic
 {
+    public event EventHandler OnGraphEnable;
+
+    public void OnEnable() { OnGraphEnable?.Invoke(this, EventArgs.Empty); }
 }
 
 public class uScript_Lerper
