@@ -140,7 +140,7 @@ public class VaRmanControlTests : EngineTest
     public void APressOnAUiButtonNeitherPreviewsNorMovesThePointer()
     {
         Level(false);
-        Do("click BotonStart", "touch BotonStart", "frames 60");
+        Do("click Camara", "touch Camara", "frames 60");
         Assert.False(Saw("event PreLinea"));
         Assert.False(Saw("event Linea"));
         Near(Start, Pointer);
