@@ -66,6 +66,13 @@ static class MainMenuScene
         menu.With<TweenPosition>();
         menu.With<uScript_CustomEvent>();
         Graph(menu, "UIMainMenu_Component", ("AnimationSpeed", 2f), ("MoveTime", 5f), ("PC", false));
+        // A loading panel, once in, calls "LoadLevel" on the menu object: the clicked level loads.
+        foreach (GameObject panel in new[] { loading, loadingBomber, loadingWars })
+        {
+            TweenPosition slide = panel.GetComponent<TweenPosition>();
+            slide.eventReceiver = menu;
+            slide.callWhenFinished = "LoadLevel";
+        }
     }
 
     /// <summary>A panel of ten level buttons, locked as the scene is authored: collider off, grey.</summary>

@@ -47,4 +47,13 @@ public class UIMainMenu_Component : uScriptCode
     {
         ExposedVariables.OnDestroy();
     }
+
+    /// <summary>
+    /// A finished tween calls its callWhenFinished method, "LoadLevel", by message on its receiver,
+    /// this object; the graph loads the clicked level on the custom event of that name (node 243).
+    /// </summary>
+    void LoadLevel()
+    {
+        uScriptCustomEvent.Send("LoadLevel", uScriptCustomEvent.SendGroup.Parents, gameObject);
+    }
 }

@@ -1,8 +1,8 @@
 // Stand-in for uScript's Move To Location node (uScriptAct_MoveToLocation), a latent node: In starts
 // moving every object of targetArray in a straight line to location (world space), or by location
-// from where it is with asOffset, over totalTime seconds of the engine's scaled time (at once for
-// 0 or less), and sets Out. The graph's Update calls Update each frame to move them on. Cancel stops
-// the move where the objects are and sets Cancelled.
+// from where it is with asOffset, over totalTime seconds of the engine's scaled time. The graph's
+// Update calls Update each frame to move them on; Out is set on the call that brings them there
+// (the first one for 0 or less). Cancel stops the move where the objects are and sets Cancelled.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -33,9 +33,8 @@ public class uScriptAct_MoveToLocation : uScriptLogic
         duration = totalTime;
         elapsed = 0;
         moving = true;
-        Out = true;
+        Out = false;
         Cancelled = false;
-        if (totalTime <= 0) Place(1f);
     }
 
     public void Cancel(GameObject[] targetArray, Vector3 location, bool asOffset, float totalTime)
@@ -51,13 +50,11 @@ public class uScriptAct_MoveToLocation : uScriptLogic
         Cancelled = false;
         if (!moving) return;
         elapsed += Time.deltaTime;
-        Place(duration <= 0 ? 1f : elapsed / duration);
-    }
-
-    void Place(float fraction)
-    {
+        float fraction = duration <= 0 ? 1f : Mathf.Min(1f, elapsed / duration);
         for (int i = 0; i < targets.Count; i++)
             if (targets[i] != null) targets[i].transform.position = Vector3.Lerp(starts[i], ends[i], fraction);
-        if (fraction >= 1f) moving = false;
+        if (fraction < 1f) return;
+        moving = false;
+        Out = true;
     }
 }
