@@ -39,16 +39,16 @@ public static class Program
     public static void Run(string command)
     {
         string[] w = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-        Console.WriteLine("> " + command);
+        Say("> " + command);
         switch (w[0])
         {
             case "frames":
                 if (w.Length == 2 && int.TryParse(w[1], out int n)) Host.Frames(n, Frame);
-                else Console.WriteLine("usage: frames N");
+                else Say("usage: frames N");
                 return;
             case "key":
                 if (w.Length == 2 && Enum.TryParse(w[1], out KeyCode key)) Press(key);
-                else Console.WriteLine("unknown key: " + string.Join(" ", w.Skip(1)));
+                else Say("unknown key: " + string.Join(" ", w.Skip(1)));
                 return;
             case "click":
             case "touch":
@@ -62,12 +62,12 @@ public static class Program
                 if (w.Length == 3 && float.TryParse(w[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float dx)
                     && float.TryParse(w[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float dy))
                     Touch(new Vector3(Screen.width / 2f, Screen.height / 2f, 0), new Vector2(dx, dy), 20);
-                else Console.WriteLine("usage: swipe DX DY");
+                else Say("usage: swipe DX DY");
                 return;
             case "move":
                 GameObject moved = w.Length == 5 ? Find(w[1]) : null;
                 if (moved != null) moved.transform.position = new Vector3(Number(w[2]), Number(w[3]), Number(w[4]));
-                else if (w.Length != 5) Console.WriteLine("usage: move OBJECT X Y Z");
+                else if (w.Length != 5) Say("usage: move OBJECT X Y Z");
                 return;
             case "show":
                 GameObject shown = w.Length >= 2 ? Find(string.Join(" ", w.Skip(1))) : null;
@@ -81,8 +81,11 @@ public static class Program
                 Application.Quit();
                 return;
         }
-        Console.WriteLine("unknown command: " + command);
+        Say("unknown command: " + command);
     }
+
+    /// <summary>The host's own lines go where the stand-ins print.</summary>
+    static void Say(string line) { Host.Out.WriteLine(line); }
 
     static float Number(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
 
@@ -90,14 +93,14 @@ public static class Program
     static GameObject Find(string name)
     {
         GameObject g = Resources.FindObjectsOfTypeAll<Transform>().Select(t => t.gameObject).FirstOrDefault(o => o.name == name);
-        if (g == null) Console.WriteLine("no object named " + name);
+        if (g == null) Say("no object named " + name);
         return g;
     }
 
     static void Show(GameObject g)
     {
         UILabel label = g.GetComponent<UILabel>();
-        Console.WriteLine(g.name + ": " + (g.activeInHierarchy ? "active" : "inactive") + " at " + g.transform.position
+        Say(g.name + ": " + (g.activeInHierarchy ? "active" : "inactive") + " at " + g.transform.position
             + (label != null ? " text \"" + label.text + "\"" : ""));
     }
 
@@ -112,7 +115,7 @@ public static class Program
         Vector3 p = cam == null ? Vector3.zero : cam.WorldToScreenPoint(g.transform.position);
         if (!g.activeInHierarchy || cam == null || p.x < 0 || p.x > Screen.width || p.y < 0 || p.y > Screen.height)
         {
-            Console.WriteLine(name + " is not on the screen");
+            Say(name + " is not on the screen");
             return null;
         }
         return new Vector3(p.x, p.y, 0);
