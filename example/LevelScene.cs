@@ -149,6 +149,9 @@ static class LevelScene
         Graph(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
         Graph(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater), "WarsCocos_Component");
+        // MenuCuentaAtras turns on the collider of "ComeCocos" in every level; here PlayerComecocos
+        // eats the dots, so this one meets nothing.
+        if (isPlayer) Eater<CapsuleCollider>("ComeCocos", c, 0);
         Graph(Eater<CapsuleCollider>("ComeFruta", c, FruitEater), "WarsComerFruta_Component", ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
         return c;
     }
