@@ -83,8 +83,8 @@ static class LevelScene
         hudText.With<HUDText>();
         hudText.With<UIFollowTarget>();
 
-        foreach (string digit in new[] { "3", "2", "1", "0" }) Label(digit, null, 0, 100, digit);
-        Widget("PanelCuentaAtras", null, 0, 100);
+        GameObject countdownPanel = Widget("PanelCuentaAtras", null, 0, 100);
+        foreach (string digit in new[] { "3", "2", "1", "0" }) Label(digit, countdownPanel, 0, 0, digit);
         GameObject pause = Widget("PanelPausa", null, 0, 0);
         Button("Restart", pause, -100, -60);
         Button("Menu", pause, 100, -60);
@@ -149,6 +149,9 @@ static class LevelScene
         Graph(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
         Graph(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater), "WarsCocos_Component");
+        // MenuCuentaAtras turns on the collider of "ComeCocos" in every level; here PlayerComecocos
+        // eats the dots, so this one meets nothing.
+        if (isPlayer) Eater<CapsuleCollider>("ComeCocos", c, 0);
         Graph(Eater<CapsuleCollider>("ComeFruta", c, FruitEater), "WarsComerFruta_Component", ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
         return c;
     }
