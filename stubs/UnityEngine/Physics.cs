@@ -1,7 +1,8 @@
 // Stand-in for Unity's physics, plainly: each enabled collider on an active object is an
 // axis-aligned box at its world position and scale (a sphere or capsule by its radius). Rays and
 // sphere checks honour layer masks; each frame, trigger overlaps that begin or end send
-// OnTriggerEnter/OnTriggerExit to both objects, and the mouse sends OnMouse* to the collider under it.
+// OnTriggerEnter/OnTriggerExit to both objects, and the mouse sends OnMouse* to the collider under it
+// as a camera sees it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -158,9 +159,10 @@ namespace UnityEngine
 
         static void Mouse()
         {
-            Camera cam = Camera.main;
+            // Each enabled camera looks under the mouse, Camera.main first; the first hit wins.
             Collider hit = null;
-            if (cam != null && Raycast(cam.ScreenPointToRay(Input.mousePosition), out RaycastHit h)) hit = h.collider;
+            foreach (Camera cam in new[] { Camera.main }.Concat(Object.FindObjectsOfType<Camera>()))
+                if (hit == null && cam != null && cam.enabled && Raycast(cam.ScreenPointToRay(Input.mousePosition), out RaycastHit h)) hit = h.collider;
             if (hit != hovered)
             {
                 if (Alive(hovered)) hovered.gameObject.SendMessage("OnMouseExit");

@@ -5,17 +5,24 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-/// <summary>On the master: uScriptStart when it starts, then uScriptLateStart once.</summary>
+/// <summary>On the master: uScriptStart once, in its first frame after every Start of that frame
+/// (the graphs' starts find the objects their start relays use), then uScriptLateStart once, after
+/// that frame's updates.</summary>
 public class uScript_Global : MonoBehaviour
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler uScriptStart;
     public event uScriptEventHandler uScriptLateStart;
-    bool lateStarted;
-
-    void Start() { uScriptStart?.Invoke(this, EventArgs.Empty); }
+    bool startSent, lateStarted;
 
     void Update()
+    {
+        if (startSent) return;
+        startSent = true;
+        uScriptStart?.Invoke(this, EventArgs.Empty);
+    }
+
+    void LateUpdate()
     {
         if (lateStarted) return;
         lateStarted = true;
