@@ -215,7 +215,7 @@ static class LevelScene
             ("BombSize", 3), ("TotalBombs", 3));
     }
 
-    /// <summary>Wars: the mine pool, the fruit and the Wars HUD.</summary>
+    /// <summary>Wars: the mine and rocket pools, the fruit, the Wars HUD and WarsMode on "Player".</summary>
     static void Wars(GameObject player)
     {
         GameObject mines = Obj("Mines");
@@ -235,11 +235,23 @@ static class LevelScene
         foreach (string tag in new[] { "Bomba", "Mina", "PildoraRoja", "PildoraAmarilla" })
             Trigger<SphereCollider>(tag, fruit, Vector3.zero, Fruit, tag, 0.3f);
         Graph(Obj("Fruta"), "WarsFruta_Component");
-        Button("MineButton", null, 360, -150);
+        Button("MineButton", null, 360, -150).GetComponent<BoxCollider>().enabled = false;
         Widget("MineX", null, 330, -150);
         Label("MineLeft", null, 300, -150, "3");
         Button("RocketButton", null, 360, -100);
-        Label("RocketLeft", null, 300, -100, "0");
+        Label("RocketLeft", null, 300, -100, "3");
         for (int i = 1; i <= 4; i++) Widget("VaRman" + i, null, -360 + 30 * i, 150);
+        GameObject rockets = Obj("Rockets");
+        List<GameObject> rocketPool = new List<GameObject>();
+        for (int i = 1; i <= 3; i++)
+        {
+            GameObject rocket = Model("Rocket" + i, rockets, "MaterialCohete");
+            rocket.SetActive(false);
+            rocketPool.Add(rocket);
+        }
+        // WarsMode takes its mine pool from the children of "Mines" at the start.
+        Graph(player, "WarsMode_Component", ("PC", true), ("TotalMines", 3), ("TotalRockets", 3), ("RocketsList", rocketPool.ToArray()),
+            ("RocketsSize", 3), ("PlayerComecocos", GameObject.Find("PlayerComecocos")), ("Rival1Comecocos", GameObject.Find("Rival1Comecocos")),
+            ("Rival2Comecocos", GameObject.Find("Rival2Comecocos")), ("Rival3Comecocos", GameObject.Find("Rival3Comecocos")));
     }
 }
