@@ -8,13 +8,16 @@ public class MineTests : EngineTest
     public void AMineDroppedUnderThePlayerArmsWhenLeftAndGoesOffOnTheNextEntry()
     {
         Load("WarsNivel1");
-        Do("frames 5");
         GameObject mine = GameObject.Find("Mines/Mine1"), x1 = mine.transform.Find("X1").gameObject;
         GameObject body = mine.transform.Find("MineBody").gameObject;
         Behaviour follow = GameObject.Find("Main Camera").GetComponent<CamaraSeguir_Component>();
+        Do("frames 5");
 
-        // Dropped as WarsMode drops it: under the player. Entering while unarmed does nothing.
-        Do("move Mine1 5 0 -3", "frames 30");
+        // Dropped as WarsMode drops it: moved under the player and shown. Entering while unarmed
+        // does nothing.
+        Do("move Mine1 5 0 -3");
+        mine.SetActive(true);
+        Do("frames 30");
         Assert.False(Saw("sound SonidoMina"));
         Do("move Player 7 0 -3", "frames 2", "move Player 5 0 -3", "frames 2");
         Assert.True(Saw("sound SonidoMina"));
