@@ -83,8 +83,8 @@ static class LevelScene
         hudText.With<HUDText>();
         hudText.With<UIFollowTarget>();
 
-        foreach (string digit in new[] { "3", "2", "1", "0" }) Label(digit, null, 0, 100, digit);
-        Widget("PanelCuentaAtras", null, 0, 100);
+        GameObject countdownPanel = Widget("PanelCuentaAtras", null, 0, 100);
+        foreach (string digit in new[] { "3", "2", "1", "0" }) Label(digit, countdownPanel, 0, 0, digit);
         GameObject pause = Widget("PanelPausa", null, 0, 0);
         Button("Restart", pause, -100, -60);
         Button("Menu", pause, 100, -60);
@@ -143,14 +143,22 @@ static class LevelScene
             return c;
         }
         Graph(c, "WarsVariables_Component", ("Player", isPlayer), ("SkinMesh", model), ("MaterialOriginal", model.renderer.material), ("TiempoEntreAccion", 2f));
-        // In Wars nothing turns these on at the countdown: they are on from the start. "ComeFantasmas"
-        // is solid, and a trigger only while its character has a pill (WarsPildoras).
+        // UIGame and MenuCuentaAtras turn on the player's "ComeFantasmas" and "PildorasPlayer" (found by
+        // name) as the level starts; nothing turns on the rivals' ones: these are on from the start.
+        // "ComeFantasmas" is solid, and a trigger only while its character has a pill (WarsPildoras).
         GameObject contact = Trigger<CapsuleCollider>("ComeFantasmas", c, Vector3.zero, GhostContact, "WarsFantasma");
         contact.GetComponent<Collider>().isTrigger = false;
+        contact.GetComponent<Collider>().enabled = !isPlayer;
         Graph(contact, "WarsComerFantasmas_Component");
-        Graph(Trigger<CapsuleCollider>("PildorasPlayer", c, Vector3.zero, PillEater), "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
+        GameObject pillEater = Trigger<CapsuleCollider>("PildorasPlayer", c, Vector3.zero, PillEater);
+        pillEater.GetComponent<Collider>().enabled = !isPlayer;
+        Graph(pillEater, "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
         Graph(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater), "WarsCocos_Component");
+        // MenuCuentaAtras turns on the collider of "ComeCocos" in every level; here PlayerComecocos
+        // eats the dots, so this one meets nothing.
+        if (isPlayer) Eater<CapsuleCollider>("ComeCocos", c, 0);
+        // Nothing turns "ComeFruta" on either; its first child is the red pill's effect.
         GameObject fruitEater = Trigger<CapsuleCollider>("ComeFruta", c, Vector3.zero, FruitEater);
         Obj("EfectoPildoraRoja", fruitEater).With<ParticleSystem>();
         Graph(fruitEater, "WarsComerFruta_Component", ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
@@ -220,7 +228,7 @@ static class LevelScene
     }
 
     /// <summary>Wars: the mine pool (active below the floor, so each mine's graph finds its "X1" when the
-    /// level starts), the fruit and the Wars HUD.</summary>
+    /// level starts), the rocket pool, the fruit, the Wars HUD and WarsMode on "Player".</summary>
     static void Wars(GameObject player)
     {
         GameObject mines = Obj("Mines");
@@ -239,11 +247,23 @@ static class LevelScene
         foreach (string tag in new[] { "Bomba", "Mina", "PildoraRoja", "PildoraAmarilla" })
             Trigger<SphereCollider>(tag, fruit, Vector3.zero, Fruit, tag, 0.3f);
         Graph(Obj("Fruta"), "WarsFruta_Component");
-        Button("MineButton", null, 360, -150);
+        Button("MineButton", null, 360, -150).GetComponent<BoxCollider>().enabled = false;
         Widget("MineX", null, 330, -150);
         Label("MineLeft", null, 300, -150, "3");
         Button("RocketButton", null, 360, -100);
-        Label("RocketLeft", null, 300, -100, "0");
+        Label("RocketLeft", null, 300, -100, "3");
         for (int i = 1; i <= 4; i++) Widget("VaRman" + i, null, -360 + 30 * i, 150);
+        GameObject rockets = Obj("Rockets");
+        List<GameObject> rocketPool = new List<GameObject>();
+        for (int i = 1; i <= 3; i++)
+        {
+            GameObject rocket = Model("Rocket" + i, rockets, "MaterialCohete");
+            rocket.SetActive(false);
+            rocketPool.Add(rocket);
+        }
+        // WarsMode takes its mine pool from the children of "Mines" at the start.
+        Graph(player, "WarsMode_Component", ("PC", true), ("TotalMines", 3), ("TotalRockets", 3), ("RocketsList", rocketPool.ToArray()),
+            ("RocketsSize", 3), ("PlayerComecocos", GameObject.Find("PlayerComecocos")), ("Rival1Comecocos", GameObject.Find("Rival1Comecocos")),
+            ("Rival2Comecocos", GameObject.Find("Rival2Comecocos")), ("Rival3Comecocos", GameObject.Find("Rival3Comecocos")));
     }
 }

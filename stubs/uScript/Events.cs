@@ -13,18 +13,18 @@ public class uScript_Global : MonoBehaviour
     public delegate void uScriptEventHandler(object sender, EventArgs args);
     public event uScriptEventHandler uScriptStart;
     public event uScriptEventHandler uScriptLateStart;
-    bool started, lateStarted;
+    bool startSent, lateStarted;
 
     void Update()
     {
-        if (started) return;
-        started = true;
+        if (startSent) return;
+        startSent = true;
         uScriptStart?.Invoke(this, EventArgs.Empty);
     }
 
     void LateUpdate()
     {
-        if (!started || lateStarted) return;
+        if (!startSent || lateStarted) return;
         lateStarted = true;
         uScriptLateStart?.Invoke(this, EventArgs.Empty);
     }

@@ -8,13 +8,23 @@ using Xunit;
 public class WarsComerFantasmasTests : EngineTest
 {
     static WarsVariables_Component Vars(string name) { return GameObject.Find(name).GetComponent<WarsVariables_Component>(); }
+    /// <summary>The level started as a player starts it (start button, 4 s countdown), the player
+    /// on the pill at (1, 0, -1).</summary>
+    static void PlayWithAPill()
+    {
+        Load("WarsNivel1");
+        Do("frames 2", "click BotonStart");
+        Run(4.1f);
+        Do("move Puntero1 1 0 -1", "move Player 1 0 -1", "frames 2");
+    }
+
     static GameObject[] Edible { get { return GameObject.Find("Player").transform.Find("PildorasPlayer").GetComponent<WarsPildoras_Component>().ListaComibles; } }
 
     [Fact]
     public void PlayerWithAPillEatsARivalThatCantEatItBack()
     {
-        Load("WarsNivel1");
-        Do("frames 2", "move Player 1 0 -1", "frames 2", "move Rival1 1 0 -1", "frames 2");
+        PlayWithAPill();
+        Do("move Rival1 1 0 -1", "frames 2");
         Assert.True(Saw("event MuerteComido from ComeFantasmas"));
         Assert.True(Vars("Rival1").NoComible);
         Assert.True(Vars("Rival1").Muriendo);
@@ -25,8 +35,8 @@ public class WarsComerFantasmasTests : EngineTest
     [Fact]
     public void AnEatenRivalBackHomeIsNotEatenAgainDuringThatPill()
     {
-        Load("WarsNivel1");
-        Do("frames 2", "move Player 1 0 -1", "frames 2", "move Rival1 1 0 -1", "frames 2");
+        PlayWithAPill();
+        Do("move Rival1 1 0 -1", "frames 2");
         Run(4.5f);
         Assert.False(Vars("Rival1").Muriendo);
         Do("move Rival1 1 0 -1", "frames 2");
@@ -38,7 +48,7 @@ public class WarsComerFantasmasTests : EngineTest
     public void WithoutAPillTouchingAnotherCharacterEatsNobody()
     {
         Load("WarsNivel1");
-        Do("frames 2", "move Rival1 5 0 -3", "frames 2");
+        Do("frames 2", "move Rival1 4 0 -5", "frames 2");
         Assert.False(Saw("MuerteComido"));
     }
 

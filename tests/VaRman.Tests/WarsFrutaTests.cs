@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>The fruit on the example's Wars level: hidden at the start, one of the four pickups
-/// under "FrutaWars" shows 10-25 s after a "Fruta" (here from a pill the player takes).</summary>
+/// under "FrutaWars" shows 10-25 s after a "Fruta" (from the countdown's end, or a pill taken).</summary>
 public class WarsFrutaTests : EngineTest
 {
     static readonly string[] Fruits = { "Bomba", "Mina", "PildoraRoja", "PildoraAmarilla" };
@@ -11,13 +11,15 @@ public class WarsFrutaTests : EngineTest
     static int Shown { get { return Fruits.Count(f => GameObject.Find("FrutaWars/" + f) != null); } }
 
     [Fact]
-    public void AFewSecondsAfterAPillOneFruitShowsWithItsSound()
+    public void AFewSecondsAfterTheCountdownOneFruitShowsWithItsSound()
     {
         Load("WarsNivel1");
         Do("frames 2");
         Assert.Equal(0, Shown);
         Assert.NotNull(GameObject.Find("FrutaWars"));
-        Do("move Player 1 0 -1", "frames 2");
+        Do("click BotonStart");
+        for (int i = 0; i < 100 && !Saw("event Fruta from CuentaAtras"); i++) Run(0.1f);
+        Assert.True(Saw("event Fruta from CuentaAtras"));
         Run(9.9f);
         Assert.Equal(0, Shown);
         Run(15.2f);
@@ -29,9 +31,9 @@ public class WarsFrutaTests : EngineTest
     public void AnotherFrutaStartsTheWaitAgain()
     {
         Load("WarsNivel1");
-        Do("frames 2", "move Player 1 0 -1", "frames 2");
+        Do("frames 2", "move Rival1 1 0 -1", "frames 2");
         Run(9.5f);
-        Do("move Player 9 0 -1", "frames 2");
+        Do("move Rival1 9 0 -1", "frames 2");
         Run(9.9f);
         Assert.Equal(0, Shown);
         Run(15.2f);
@@ -44,7 +46,7 @@ public class WarsFrutaTests : EngineTest
     public void TheLevelsEndHidesTheFruitAndStopsTheWait(string end)
     {
         Load("WarsNivel1");
-        Do("frames 2", "move Player 1 0 -1", "frames 2");
+        Do("frames 2", "move Rival1 1 0 -1", "frames 2");
         uScriptCustomEvent.Send(end, uScriptCustomEvent.SendGroup.All, null);
         Assert.Null(GameObject.Find("FrutaWars"));
         Run(26f);

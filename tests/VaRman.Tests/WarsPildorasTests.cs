@@ -14,11 +14,19 @@ public class WarsPildorasTests : EngineTest
     static float Volume(string name) { return Find(name).GetComponent<AudioSource>().volume; }
     static string[] Names(GameObject[] list) { return list.Select(g => g.name).OrderBy(n => n).ToArray(); }
 
+    /// <summary>The level started as a player starts it: the start button, then the 4 s countdown.</summary>
+    static void Play()
+    {
+        Load("WarsNivel1");
+        Do("frames 2", "click BotonStart");
+        Run(4.1f);
+    }
+
     [Fact]
     public void PlayerTakesAPillAndTheRivalsAreEdibleUntilItWearsOff()
     {
-        Load("WarsNivel1");
-        Do("frames 2", "move Player 1 0 -1", "frames 2");
+        Play();
+        Do("move Puntero1 1 0 -1", "move Player 1 0 -1", "frames 2");
         Assert.True(Saw("hidden Pildora"));
         Assert.Equal(new[] { "Rival1", "Rival2", "Rival3" }, Names(Pills("Player").ListaComibles));
         foreach (string rival in new[] { "Rival1", "Rival2", "Rival3" })
@@ -70,10 +78,10 @@ public class WarsPildorasTests : EngineTest
     public void ASecondPillWhileTheFirstBlinksStopsTheBlinkingAndLastsItsOwnTime()
     {
         Load("WarsNivel1");
-        Do("frames 2", "move Player 1 0 -1", "frames 2");
+        Do("frames 2", "move Rival2 1 0 -1", "frames 2");
         Run(9f);
-        Do("move Player 9 0 -1", "frames 2");
-        Assert.Equal(3, Pills("Player").ListaComibles.Length);
+        Do("move Rival2 9 0 -1", "frames 2");
+        Assert.Equal(3, Pills("Rival2").ListaComibles.Length);
         Run(7.5f);
         Assert.False(Vars("Rival1").NoComible);
         Assert.Equal("MaterialPildora", Skin("Rival1"));
