@@ -21,9 +21,10 @@ public class WarsFrutaTests : EngineTest
         for (int i = 0; i < 100 && !Saw("event Fruta from CuentaAtras"); i++) Run(0.1f);
         Assert.True(Saw("event Fruta from CuentaAtras"));
         Run(9.9f);
-        Assert.Equal(0, Shown);
+        Assert.False(Saw("FrutaAparece"));
         Run(15.2f);
-        Assert.Equal(1, Shown);
+        // A rival may already have gone for it (WarsRival) and eaten it.
+        Assert.Contains(Fruits, f => Saw("shown " + f));
         Assert.True(Saw("sound SonidoFruta") && Saw("event FrutaAparece from Fruta"));
     }
 
