@@ -25,7 +25,7 @@ static class LevelScene
     public static void Build(Kind kind)
     {
         Begin();
-        Graph(GameObject.Find("Main Camera"), "CamaraSeguir_Component", ("PosicionCamara", new Vector3(0, 15, 0)));
+        Graph<CamaraSeguir_Component>(GameObject.Find("Main Camera"), ("PosicionCamara", new Vector3(0, 15, 0)));
         foreach (string s in new[] { "SonidoClick", "SonidoCuentaAtras", "SonidoCuentaAtrasGo", "SonidoMuerte", "SonidoCocos", "SonidoComerFantasmas",
             "SonidoLevelCompleted", "SonidoMecha", "SonidoExplosion", "SonidoMina", "SonidoPildoras", "SonidoComerFruta", "SonidoFruta" })
             Sound(s);
@@ -64,7 +64,7 @@ static class LevelScene
         for (int i = 0; i < (kind == Kind.Wars ? 3 : ghostCells.Count); i++)
             ghosts.Add(kind == Kind.Wars ? Rival(i + 1, ghostCells[i]) : Ghost(GhostNames[i], ghostCells[i]));
 
-        Graph(Obj("Variables"), "Variables_Component", ("Vidas", 2), ("Wars", kind == Kind.Wars),
+        Graph<Variables_Component>(Obj("Variables"), ("Vidas", 2), ("Wars", kind == Kind.Wars),
             ("Fantasmas", ghosts.ToArray()), ("CocosLista", dots.ToArray()));
         if (kind != Kind.Classic) Bombs(player);
         if (kind == Kind.Wars) Wars(player);
@@ -98,15 +98,15 @@ static class LevelScene
 
         GameObject hud = Obj("HUD", null, UiOrigin, UI);
         hud.With<uScript_CustomEvent>();
-        Graph(hud, "UIGame_Component");
+        Graph<UIGame_Component>(hud);
         GameObject countdown = Obj("CuentaAtras", null, UiOrigin, UI);
         countdown.With<uScript_CustomEvent>();
-        Graph(countdown, "MenuCuentaAtras_Component");
+        Graph<MenuCuentaAtras_Component>(countdown);
         if (kind == Kind.Wars)
         {
             GameObject completed = Obj("LevelCompletedWars", null, UiOrigin, UI);
             completed.With<uScript_CustomEvent>();
-            Graph(completed, "MenuLevelCompletedWars_Component");
+            Graph<MenuLevelCompletedWars_Component>(completed);
         }
         if (kind != Kind.Classic)
         {
@@ -132,36 +132,36 @@ static class LevelScene
             path.target = pointer.transform;
             path.speed = 4;
             path.enabled = false;
-            Graph(c, "VaRmanControl_Component", ("PC", true), ("RadioEsfera", 0.4f), ("Puntero1", pointer), ("Puntero2", GameObject.Find("Puntero2")));
+            Graph<VaRmanControl_Component>(c, ("PC", true), ("RadioEsfera", 0.4f), ("Puntero1", pointer), ("Puntero2", GameObject.Find("Puntero2")));
         }
         if (kind != Kind.Wars)
         {
-            Graph(c, "VaRman_Component", ("VelocidadAnimacion", 1f));
-            Graph(Eater<CapsuleCollider>("ComeCocos", c, DotEater), "Cocos_Component");
-            Graph(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), "Pildoras_Component", ("DuracionPildora", 8f));
-            Graph(Eater<CapsuleCollider>("ComeFantasmas", c, GhostContact), "ComerFantasmas_Component");
+            Graph<VaRman_Component>(c, ("VelocidadAnimacion", 1f));
+            Graph<Cocos_Component>(Eater<CapsuleCollider>("ComeCocos", c, DotEater));
+            Graph<Pildoras_Component>(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), ("DuracionPildora", 8f));
+            Graph<ComerFantasmas_Component>(Eater<CapsuleCollider>("ComeFantasmas", c, GhostContact));
             return c;
         }
-        Graph(c, "WarsVariables_Component", ("Player", isPlayer), ("SkinMesh", model), ("MaterialOriginal", model.renderer.material), ("TiempoEntreAccion", 2f));
+        Graph<WarsVariables_Component>(c, ("Player", isPlayer), ("SkinMesh", model), ("MaterialOriginal", model.renderer.material), ("TiempoEntreAccion", 2f));
         // UIGame and MenuCuentaAtras turn on the player's "ComeFantasmas" and "PildorasPlayer" (found by
         // name) as the level starts; nothing turns on the rivals' ones: these are on from the start.
         // "ComeFantasmas" is solid, and a trigger only while its character has a pill (WarsPildoras).
         GameObject contact = Trigger<CapsuleCollider>("ComeFantasmas", c, Vector3.zero, GhostContact, "WarsFantasma");
         contact.GetComponent<Collider>().isTrigger = false;
         contact.GetComponent<Collider>().enabled = !isPlayer;
-        Graph(contact, "WarsComerFantasmas_Component");
+        Graph<WarsComerFantasmas_Component>(contact);
         GameObject pillEater = Trigger<CapsuleCollider>("PildorasPlayer", c, Vector3.zero, PillEater);
         pillEater.GetComponent<Collider>().enabled = !isPlayer;
-        Graph(pillEater, "WarsPildoras_Component", ("MaterialPildora", new Material("MaterialPildora")),
+        Graph<WarsPildoras_Component>(pillEater, ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
-        Graph(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater), "WarsCocos_Component");
+        Graph<WarsCocos_Component>(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater));
         // MenuCuentaAtras turns on the collider of "ComeCocos" in every level; here PlayerComecocos
         // eats the dots, so this one meets nothing.
         if (isPlayer) Eater<CapsuleCollider>("ComeCocos", c, 0);
         // Nothing turns "ComeFruta" on either; its first child is the red pill's effect.
         GameObject fruitEater = Trigger<CapsuleCollider>("ComeFruta", c, Vector3.zero, FruitEater);
         Obj("EfectoPildoraRoja", fruitEater).With<ParticleSystem>();
-        Graph(fruitEater, "WarsComerFruta_Component", ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
+        Graph<WarsComerFruta_Component>(fruitEater, ("MaterialPildoraRoja", new Material("MaterialPildoraRoja")), ("Player", isPlayer));
         return c;
     }
 
@@ -182,7 +182,7 @@ static class LevelScene
         path.target = target.transform;
         path.speed = 3;
         path.enabled = false;
-        Graph(ghost, "Fantasma_Component", ("VelocidadOriginal", 3f), ("PosicionFantasma", target), ("Hijo", skin));
+        Graph<Fantasma_Component>(ghost, ("VelocidadOriginal", 3f), ("PosicionFantasma", target), ("Hijo", skin));
         return ghost;
     }
 
@@ -194,7 +194,7 @@ static class LevelScene
         path.target = target.transform;
         path.speed = 3;
         path.enabled = false;
-        Graph(rival, "WarsRival_Component", ("Animar", rival.transform.Find("Rival" + n + "Model").gameObject), ("PosicionFantasma", target),
+        Graph<WarsRival_Component>(rival, ("Animar", rival.transform.Find("Rival" + n + "Model").gameObject), ("PosicionFantasma", target),
             ("VelocidadAnimacion", 1f), ("MaxDistance", 3f), ("MinMaxDistance", 1f));
         return rival;
     }
@@ -210,7 +210,7 @@ static class LevelScene
             GameObject bomb = Obj("Bomb" + i, bombs);
             bomb.With<MeshRenderer>();
             bomb.With<uScript_CustomEvent>();
-            Graph(bomb, "Bomb_Component");
+            Graph<Bomb_Component>(bomb);
             pool.Add(bomb);
         }
         GameObject explosions = Obj("Explosions");
@@ -223,7 +223,7 @@ static class LevelScene
             blast.With<ParticleSystem>();
             blasts.Add(blast);
         }
-        Graph(player, "BomberMode_Component", ("ExplosionSize", 9), ("ExplosionsList", blasts.ToArray()), ("BombsList", pool.ToArray()),
+        Graph<BomberMode_Component>(player, ("ExplosionSize", 9), ("ExplosionsList", blasts.ToArray()), ("BombsList", pool.ToArray()),
             ("BombSize", 3), ("TotalBombs", 3));
     }
 
@@ -241,12 +241,12 @@ static class LevelScene
             blast.GetComponent<BoxCollider>().enabled = false;
             blast.With<ParticleSystem>();
             blast.SetActive(false);
-            Graph(mine, "Mine_Component");
+            Graph<Mine_Component>(mine);
         }
         GameObject fruit = Obj("FrutaWars", null, new Vector3(5, 0, -5));
         foreach (string tag in new[] { "Bomba", "Mina", "PildoraRoja", "PildoraAmarilla" })
             Trigger<SphereCollider>(tag, fruit, Vector3.zero, Fruit, tag, 0.3f);
-        Graph(Obj("Fruta"), "WarsFruta_Component");
+        Graph<WarsFruta_Component>(Obj("Fruta"));
         Button("MineButton", null, 360, -150).GetComponent<BoxCollider>().enabled = false;
         Widget("MineX", null, 330, -150);
         Label("MineLeft", null, 300, -150, "3");
@@ -262,7 +262,7 @@ static class LevelScene
             rocketPool.Add(rocket);
         }
         // WarsMode takes its mine pool from the children of "Mines" at the start.
-        Graph(player, "WarsMode_Component", ("PC", true), ("TotalMines", 3), ("TotalRockets", 3), ("RocketsList", rocketPool.ToArray()),
+        Graph<WarsMode_Component>(player, ("PC", true), ("TotalMines", 3), ("TotalRockets", 3), ("RocketsList", rocketPool.ToArray()),
             ("RocketsSize", 3), ("PlayerComecocos", GameObject.Find("PlayerComecocos")), ("Rival1Comecocos", GameObject.Find("Rival1Comecocos")),
             ("Rival2Comecocos", GameObject.Find("Rival2Comecocos")), ("Rival3Comecocos", GameObject.Find("Rival3Comecocos")));
     }

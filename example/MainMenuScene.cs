@@ -59,13 +59,13 @@ static class MainMenuScene
             GameObject api = Obj("API");
             api.With<uScript_CustomEvent>();
             Object.DontDestroyOnLoad(api);
-            Graph(api, "API_Component");
+            Graph<API_Component>(api);
         }
 
         GameObject menu = Obj("UIMainMenu", null, UiOrigin, UI);
         menu.With<TweenPosition>();
         menu.With<uScript_CustomEvent>();
-        Graph(menu, "UIMainMenu_Component", ("AnimationSpeed", 2f), ("MoveTime", 5f), ("PC", false));
+        Graph<UIMainMenu_Component>(menu, ("AnimationSpeed", 2f), ("MoveTime", 5f), ("PC", false));
         // A loading panel, once in, calls "LoadLevel" on the menu object: the clicked level loads.
         foreach (GameObject panel in new[] { loading, loadingBomber, loadingWars })
         {

@@ -56,19 +56,23 @@ public static class SceneKit
         main.With<Camera>();
         GameObject analytics = Obj("GoogleAnalytics");
         analytics.With<GoogleAnalytics>();
-        Graph(analytics, "GoogleAnalyticsUscript_Component");
+        Graph<GoogleAnalyticsUscript_Component>(analytics);
         return master;
     }
 
     /// <summary>A graph's component on its object, with the graph's inspector values (its public
-    /// fields by name). The engine wakes a loaded scene's components once all its objects exist.</summary>
-    public static void Graph(GameObject g, string component, params (string, object)[] values)
+    /// fields by name, as a scene file keeps them). The engine wakes a loaded scene's components once
+    /// all its objects exist, so the values are in place before the graph's Awake.</summary>
+    public static void Graph<T>(GameObject g, params (string, object)[] values) where T : Component
     {
-        Type t = Type.GetType(component + ", VaRman");
-        if (t == null) return;
-        Component c = g.AddComponent(t);
-        object graph = t.GetField("ExposedVariables").GetValue(c);
-        foreach (var (field, value) in values) graph.GetType().GetField(field).SetValue(graph, value);
+        T c = g.AddComponent<T>();
+        object graph = typeof(T).GetField("ExposedVariables").GetValue(c);
+        foreach (var (field, value) in values)
+        {
+            System.Reflection.FieldInfo f = graph.GetType().GetField(field);
+            if (f == null) throw new ArgumentException(typeof(T).Name + " has no inspector value " + field);
+            f.SetValue(graph, value);
+        }
     }
 
     public static GameObject Widget(string name, GameObject parent, float x, float y)
