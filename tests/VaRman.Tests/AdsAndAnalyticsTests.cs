@@ -6,7 +6,6 @@ using Xunit;
 /// <summary>API's ad pacing and GoogleAnalyticsUscript, on the example's scenes.</summary>
 public class AdsAndAnalyticsTests : EngineTest
 {
-    int Count(string line) { return Regex.Matches(Printed.ToString(), Regex.Escape(line)).Count; }
 
     static void Ads(string name) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.Parents, GameObject.Find("API")); }
 

@@ -10,7 +10,6 @@ public abstract class ClassicLevelTest : EngineTest
     protected static Variables_Component Vars { get { return GameObject.Find("Variables").GetComponent<Variables_Component>(); } }
     protected static string Score { get { return GameObject.Find("Score").GetComponent<UILabel>().text; } }
     protected static Collider Trigger(string name) { return GameObject.Find(name).GetComponent<Collider>(); }
-    protected int Count(string line) { return Printed.ToString().Split('\n').Count(l => l.Trim() == line); }
 
     protected static void Play(int lives = 2)
     {

@@ -47,6 +47,12 @@ public abstract class EngineTest : IDisposable
     /// <summary>Runs the program's commands (click, touch, key, frames ...) as a user would.</summary>
     protected static void Do(params string[] commands) { foreach (string c in commands) Program.Run(c); }
 
+    /// <summary>How many times the text was printed.</summary>
+    protected int Count(string text) { return System.Text.RegularExpressions.Regex.Matches(Printed.ToString(), System.Text.RegularExpressions.Regex.Escape(text)).Count; }
+
+    /// <summary>A custom event sent to every object, as the graphs send their game events.</summary>
+    protected static void Send(string name, GameObject from = null) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.All, from); }
+
     protected bool Saw(string line) { return Printed.ToString().Contains(line); }
 
     public void Dispose()

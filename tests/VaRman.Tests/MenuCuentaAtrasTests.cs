@@ -18,12 +18,9 @@ public class MenuCuentaAtrasTests : EngineTest
         Do("frames 2");
     }
 
-    /// <summary>As UIGame's start button sends it: to all, from the HUD.</summary>
-    static void Send(string name) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.All, GameObject.Find("HUD")); }
 
     string Showing { get { return string.Join(",", countdown.Where(g => g.activeSelf).Select(g => g.name)); } }
 
-    int Count(string line) { return Regex.Matches(Printed.ToString(), Regex.Escape(line)).Count; }
 
     /// <summary>What the end of the countdown lets go: each ghost's AIPathFantasma, the player's
     /// AIPath and VaRmanControl_Component, and the colliders of ComeCocos and PildorasPlayer.</summary>
@@ -42,11 +39,11 @@ public class MenuCuentaAtrasTests : EngineTest
     public void ShowsThreeTwoOneZeroASecondApartWithTheirSoundsThenHidesThePanel()
     {
         Level("Nivel1");
-        Send("Pausa");
+        Send("Pausa", GameObject.Find("HUD"));
         Run(0.5f);
         Assert.Equal("", Showing);
 
-        Send("CuentaAtras");
+        Send("CuentaAtras", GameObject.Find("HUD"));
         Run(0.5f);
         Assert.Equal("3,PanelCuentaAtras", Showing);
         Assert.Equal(1, Count("sound SonidoCuentaAtras ("));
@@ -74,7 +71,7 @@ public class MenuCuentaAtrasTests : EngineTest
         Level(level);
         GameObject.Find("Player").GetComponent<VaRmanControl_Component>().enabled = false;
         Component[] held = Held();
-        Send("CuentaAtras");
+        Send("CuentaAtras", GameObject.Find("HUD"));
         Run(3.9f);
         Assert.DoesNotContain(held, On);
         Run(0.2f);
@@ -85,7 +82,7 @@ public class MenuCuentaAtrasTests : EngineTest
     public void OneToFiveSecondsLaterSendsMoverFantasmaThenFruta()
     {
         Level("Nivel1");
-        Send("CuentaAtras");
+        Send("CuentaAtras", GameObject.Find("HUD"));
         Run(4.1f + 0.9f);
         Assert.False(Saw("event MoverFantasma"));
         Run(4.2f);
@@ -100,12 +97,12 @@ public class MenuCuentaAtrasTests : EngineTest
     public void AfterALifeIsLostTheNextCountdownLetsEveryoneGoAgain()
     {
         Level("Nivel1");
-        Send("CuentaAtras");
+        Send("CuentaAtras", GameObject.Find("HUD"));
         Run(4.2f);
         Component[] held = Held();
         foreach (Component c in held)
             if (c is Behaviour) ((Behaviour)c).enabled = false; else ((Collider)c).enabled = false;
-        Send("CuentaAtras");
+        Send("CuentaAtras", GameObject.Find("HUD"));
         Run(4.2f);
         Assert.All(held, c => Assert.True(On(c), c.name + " " + c.GetType().Name));
         Assert.Equal(2, Count("event FinCuentaAtras"));

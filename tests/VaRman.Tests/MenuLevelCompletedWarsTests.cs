@@ -5,8 +5,6 @@ using Xunit;
 /// and the next level unlocked.</summary>
 public class MenuLevelCompletedWarsTests : EngineTest
 {
-    /// <summary>As WarsMode sends it when the player has eaten the most dots: to all, from "Player".</summary>
-    static void Send(string name) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.All, GameObject.Find("Player")); }
 
     [Fact]
     public void WinningStopsThePlayerAndTheMusicPlaysItsSoundAndShowsThePanelsThreeSecondsLater()
@@ -24,9 +22,9 @@ public class MenuLevelCompletedWarsTests : EngineTest
         music.Play();
         pills.Play();
 
-        Send("LevelFailed");
+        Send("LevelFailed", GameObject.Find("Player"));
         Assert.True(player.GetComponent<VaRmanControl_Component>().enabled);
-        Send("LevelCompleted");
+        Send("LevelCompleted", GameObject.Find("Player"));
         Assert.False(player.GetComponent<AIPath>().enabled || player.GetComponent<VaRmanControl_Component>().enabled);
         Assert.False(music.isPlaying || pills.isPlaying);
         string printed = Printed.ToString();
@@ -48,8 +46,8 @@ public class MenuLevelCompletedWarsTests : EngineTest
         if (unlocked > 0) PlayerPrefs.SetInt("WarsLevelsUnlocked", unlocked);
         Load(level);
         Do("frames 2");
-        Send("LevelCompleted");
-        Send("LevelCompleted");
+        Send("LevelCompleted", GameObject.Find("Player"));
+        Send("LevelCompleted", GameObject.Find("Player"));
         Assert.Equal(expected, PlayerPrefs.GetInt("WarsLevelsUnlocked", 1));
     }
 }

@@ -8,8 +8,6 @@ public class UIGameTests : EngineTest
 {
     static Variables_Component Vars { get { return GameObject.Find("Variables").GetComponent<Variables_Component>(); } }
     static string Text(string label) { return GameObject.Find(label).GetComponent<UILabel>().text; }
-    static void Send(string name) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.All, null); }
-    int Count(string line) { return Regex.Matches(Printed.ToString(), Regex.Escape(line)).Count; }
 
     /// <summary>Starts a level and lets its start and late start run.</summary>
     static void Start(string level)

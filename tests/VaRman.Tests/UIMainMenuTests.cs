@@ -7,7 +7,6 @@ public class UIMainMenuTests : EngineTest
 {
     const string Wait = "frames 70"; // a panel's slide takes a second
 
-    int Count(string line) { return Regex.Matches(Printed.ToString(), Regex.Escape(line)).Count; }
 
     static UIMainMenu Graph() { return GameObject.Find("UIMainMenu").GetComponent<UIMainMenu_Component>().ExposedVariables; }
 

@@ -6,7 +6,6 @@ using Xunit;
 /// would send them.</summary>
 public class WarsModeTests : EngineTest
 {
-    static void Send(string name, GameObject from = null) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.All, from); }
 
     static GameObject Obj(string name) { return GameObject.Find(name); }
 

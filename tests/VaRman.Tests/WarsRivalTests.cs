@@ -12,7 +12,6 @@ public class WarsRivalTests : EngineTest
     static GameObject Find(string name) { return GameObject.Find(name); }
     static WarsRival Rival(string name) { return Find(name).GetComponent<WarsRival_Component>().ExposedVariables; }
     static Vector3 Target(string name) { return Find("Posicion" + name).transform.position; }
-    static void Send(string name, GameObject sender = null) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.All, sender); }
     static int Drops(string printed) { return Regex.Matches(printed, "shown (Bomb|Mine)\\d").Count; }
 
     /// <summary>The level, with Rival2 and Rival3 (near each other at the start) and their targets
