@@ -154,10 +154,10 @@ static class LevelScene
         pillEater.GetComponent<Collider>().enabled = !isPlayer;
         Graph<WarsPildoras_Component>(pillEater, ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
-        Graph<WarsCocos_Component>(Eater<CapsuleCollider>((isPlayer ? "Player" : name) + "Comecocos", c, DotEater));
-        // MenuCuentaAtras turns on the collider of "ComeCocos" in every level; here PlayerComecocos
-        // eats the dots, so this one meets nothing.
-        if (isPlayer) Eater<CapsuleCollider>("ComeCocos", c, 0);
+        // The player's dot eater is the "ComeCocos" that the countdown turns on; the rivals' are on from the start.
+        GameObject dotEater = Trigger<CapsuleCollider>(isPlayer ? "ComeCocos" : name + "Comecocos", c, Vector3.zero, DotEater);
+        dotEater.GetComponent<Collider>().enabled = !isPlayer;
+        Graph<WarsCocos_Component>(dotEater);
         // Nothing turns "ComeFruta" on either; its first child is the red pill's effect.
         GameObject fruitEater = Trigger<CapsuleCollider>("ComeFruta", c, Vector3.zero, FruitEater);
         Obj("EfectoPildoraRoja", fruitEater).With<ParticleSystem>();
@@ -263,7 +263,7 @@ static class LevelScene
         }
         // WarsMode takes its mine pool from the children of "Mines" at the start.
         Graph<WarsMode_Component>(player, ("PC", true), ("TotalMines", 3), ("TotalRockets", 3), ("RocketsList", rocketPool.ToArray()),
-            ("RocketsSize", 3), ("PlayerComecocos", GameObject.Find("PlayerComecocos")), ("Rival1Comecocos", GameObject.Find("Rival1Comecocos")),
+            ("RocketsSize", 3), ("PlayerComecocos", GameObject.Find("Player/ComeCocos")), ("Rival1Comecocos", GameObject.Find("Rival1Comecocos")),
             ("Rival2Comecocos", GameObject.Find("Rival2Comecocos")), ("Rival3Comecocos", GameObject.Find("Rival3Comecocos")));
     }
 }

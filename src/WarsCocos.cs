@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// A Wars character's dot eater ("PlayerComecocos", "Rival1Comecocos", ...). As Cocos does in the
+/// A Wars character's dot eater (the player's "ComeCocos", "Rival1Comecocos", ...). As Cocos does in the
 /// classic levels, everything that enters the owner's trigger is a dot: it is hidden and counted in
 /// CocosComidos. When no active object tagged "Cocos" is left, it sends "CocosComidos" to all, and
 /// WarsMode compares the characters' counts.

@@ -91,17 +91,22 @@ public class WarsModeTests : EngineTest
 
     static void Eaten(int player, int rival1, int rival2, int rival3)
     {
-        string[] eaters = { "PlayerComecocos", "Rival1Comecocos", "Rival2Comecocos", "Rival3Comecocos" };
+        string[] eaters = { "Player/ComeCocos", "Rival1Comecocos", "Rival2Comecocos", "Rival3Comecocos" };
         int[] counts = { player, rival1, rival2, rival3 };
         for (int i = 0; i < 4; i++) Obj(eaters[i]).GetComponent<WarsCocos_Component>().CocosComidos = counts[i];
         Send("CocosComidos", Obj(eaters[1]));
     }
 
+    /// <summary>Started as a player starts it; the player then runs over every dot before the rivals move.</summary>
     [Fact]
     public void ThePlayerWhomNoRivalOutateCompletesTheLevel()
     {
-        Start();
-        Eaten(5, 5, 2, 4);
+        Load("WarsNivel1");
+        Do("frames 2", "click BotonStart", "frames 250");
+        GameObject[] dots = Obj("Variables").GetComponent<Variables_Component>().CocosLista;
+        foreach (GameObject dot in dots)
+            Do("move Player " + dot.transform.position.x + " 0 " + dot.transform.position.z, "frames 2");
+        Assert.Equal(dots.Length, Mode().ExposedVariables.PlayerComecocos.GetComponent<WarsCocos_Component>().CocosComidos);
         Assert.True(Saw("event LevelCompleted from Player"));
         Assert.False(Obj("Player").GetComponent<CapsuleCollider>().enabled);
         Assert.Null(Obj("MineButton"));
