@@ -54,10 +54,10 @@ static class MainMenuScene
 
         if (GameObject.Find("API") == null)
         {
-            // The ads object lives on through the level loads (the ads plug-in keeps it; the
-            // plug-in itself is not here: nothing answers the ad requests).
+            // The ads object lives on through the level loads (the ads plug-in keeps it).
             GameObject api = Obj("API");
             api.With<uScript_CustomEvent>();
+            api.With<GoogleMobileAdsScript>();
             Object.DontDestroyOnLoad(api);
             Graph<API_Component>(api);
         }

@@ -59,22 +59,26 @@ public static class Program
                 else Touch(at.Value, Vector2.zero, 1);
                 return;
             case "swipe":
-                if (w.Length == 3 && float.TryParse(w[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float dx)
-                    && float.TryParse(w[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float dy))
+                if (w.Length == 3 && Number(w[1], out float dx) && Number(w[2], out float dy))
                     Touch(new Vector3(Screen.width / 2f, Screen.height / 2f, 0), new Vector2(dx, dy), 20);
                 else Say("usage: swipe DX DY");
                 return;
             case "move":
-                GameObject moved = w.Length == 5 ? Find(w[1]) : null;
-                if (moved != null) moved.transform.position = new Vector3(Number(w[2]), Number(w[3]), Number(w[4]));
-                else if (w.Length != 5) Say("usage: move OBJECT X Y Z");
+                if (w.Length == 5 && Number(w[2], out float x) && Number(w[3], out float y) && Number(w[4], out float z))
+                {
+                    GameObject moved = Find(w[1]);
+                    if (moved != null) moved.transform.position = new Vector3(x, y, z);
+                }
+                else Say("usage: move OBJECT X Y Z");
                 return;
             case "show":
-                GameObject shown = w.Length >= 2 ? Find(string.Join(" ", w.Skip(1))) : null;
+                if (w.Length < 2) { Say("usage: show OBJECT"); return; }
+                GameObject shown = Find(string.Join(" ", w.Skip(1)));
                 if (shown != null) Show(shown);
                 return;
             case "load":
-                if (w.Length == 2) Application.LoadLevel(w[1]);
+                if (w.Length != 2) { Say("usage: load SCENE"); return; }
+                Application.LoadLevel(w[1]);
                 Host.Frame(Frame);
                 return;
             case "quit":
@@ -87,7 +91,7 @@ public static class Program
     /// <summary>The host's own lines go where the stand-ins print.</summary>
     static void Say(string line) { Host.Out.WriteLine(line); }
 
-    static float Number(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
+    static bool Number(string s, out float f) { return float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out f); }
 
     /// <summary>Any live object by name, active or not.</summary>
     static GameObject Find(string name)

@@ -9,14 +9,16 @@ public class AdsAndAnalyticsTests : EngineTest
 
     static void Ads(string name) { uScriptCustomEvent.Send(name, uScriptCustomEvent.SendGroup.Parents, GameObject.Find("API")); }
 
+    /// <summary>The ads plug-in's stand-in answers each request as a loaded ad, so the third load shows one.</summary>
     [Fact]
-    public void Api_AsksForAnAdOnceAndSendsApiEveryThirdLoad()
+    public void Api_AsksForAnAdOnceAndShowsOneEveryThirdLoad()
     {
         Load("MainMenu");
         Do("frames 2", "load Nivel1", "load Nivel2", "frames 2");
         Assert.Equal(1, Count("event API from API"));
         Assert.Equal(2, Count("event RequestInterstitial"));
-        Assert.Equal(0, Count("event ShowInterstitial"));
+        Assert.Equal(1, Count("event ShowInterstitial"));
+        Assert.Equal(1, Count("ad shown"));
         Do("load Nivel3", "load Nivel4", "frames 2");
         Assert.Equal(1, Count("event API from API"));
     }
