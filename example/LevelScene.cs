@@ -90,7 +90,9 @@ static class LevelScene
         Button("Menu", pause, 100, -60);
         GameObject complete = Widget("PanelLevelComplete", null, 0, 0);
         Button("Siguiente", complete, 0, -100);
-        Widget("PanelLevelFailed", null, 0, 0);
+        GameObject failed = Widget("PanelLevelFailed", null, 0, 0);
+        Button("Restart", failed, -100, -60);
+        Button("Menu", failed, 100, -60);
         GameObject scores = Widget("PanelScores", null, 0, 60);
         Label("ScoreTotalNumber", scores, -100, 0, "0");
         Label("ScoreBestNumber", scores, 100, 0, "0");
@@ -102,12 +104,13 @@ static class LevelScene
         GameObject countdown = Obj("CuentaAtras", null, UiOrigin, UI);
         countdown.With<uScript_CustomEvent>();
         Graph<MenuCuentaAtras_Component>(countdown);
-        if (kind == Kind.Wars)
-        {
-            GameObject completed = Obj("LevelCompletedWars", null, UiOrigin, UI);
-            completed.With<uScript_CustomEvent>();
-            Graph<MenuLevelCompletedWars_Component>(completed);
-        }
+        GameObject completed = Obj(kind == Kind.Wars ? "LevelCompletedWars" : "LevelCompleted", null, UiOrigin, UI);
+        completed.With<uScript_CustomEvent>();
+        if (kind == Kind.Wars) Graph<MenuLevelCompletedWars_Component>(completed);
+        else Graph<MenuLevelCompleted_Component>(completed);
+        GameObject failedEnd = Obj("LevelFailed", null, UiOrigin, UI);
+        failedEnd.With<uScript_CustomEvent>();
+        Graph<MenuLevelFailed_Component>(failedEnd);
         if (kind != Kind.Classic)
         {
             Button("BombButton", null, 360, -200);

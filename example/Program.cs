@@ -89,10 +89,11 @@ public static class Program
 
     static float Number(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
 
-    /// <summary>Any live object by name, active or not.</summary>
+    /// <summary>Any live object by name, active or not; an active one first (the pause and failed
+    /// panels each hold a "Restart" and a "Menu").</summary>
     static GameObject Find(string name)
     {
-        GameObject g = Resources.FindObjectsOfTypeAll<Transform>().Select(t => t.gameObject).FirstOrDefault(o => o.name == name);
+        GameObject g = Resources.FindObjectsOfTypeAll<Transform>().Select(t => t.gameObject).Where(o => o.name == name).OrderBy(o => !o.activeInHierarchy).FirstOrDefault();
         if (g == null) Say("no object named " + name);
         return g;
     }
