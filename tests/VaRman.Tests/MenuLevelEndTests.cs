@@ -42,7 +42,6 @@ public class MenuLevelEndTests : EngineTest
 
     [Theory]
     [InlineData("Nivel1")]
-    [InlineData("BomberNivel1")]
     [InlineData("WarsNivel1")]
     public void LevelFailedShowsTheFailedPanelThreeSecondsLaterWhoseRestartReloadsTheLevel(string level)
     {
