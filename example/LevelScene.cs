@@ -110,7 +110,7 @@ static class LevelScene
         }
         if (kind != Kind.Classic)
         {
-            Button("BombButton", null, 360, -200);
+            Button("BombButton", null, 360, -200).GetComponent<BoxCollider>().enabled = false;
             Widget("BombX", null, 330, -200);
             Label("BombLeft", null, 300, -200, "3");
         }
@@ -223,7 +223,7 @@ static class LevelScene
             blast.With<ParticleSystem>();
             blasts.Add(blast);
         }
-        Graph<BomberMode_Component>(player, ("ExplosionSize", 9), ("ExplosionsList", blasts.ToArray()), ("BombsList", pool.ToArray()),
+        Graph<BomberMode_Component>(player, ("PC", true), ("ExplosionSize", 9), ("ExplosionsList", blasts.ToArray()), ("BombsList", pool.ToArray()),
             ("BombSize", 3), ("TotalBombs", 3));
     }
 
