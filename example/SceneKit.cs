@@ -17,7 +17,7 @@ public static class SceneKit
     {
         new[] { Dots, DotEater }, new[] { Pills, PillEater }, new[] { GhostContact, Ghosts },
         new[] { GhostContact, GhostContact }, new[] { GhostContact, Explosions }, new[] { MineTrigger, Body },
-        new[] { Fruit, FruitEater },
+        new[] { Fruit, FruitEater }, new[] { Ghosts, Explosions },
     };
 
     public static void SetLayerMatrix()

@@ -13,12 +13,17 @@ public class AIPath : MonoBehaviour
 
     public bool TargetReached { get; private set; }
 
+    /// <summary>Called once each time the target is reached.</summary>
+    public virtual void OnTargetReached() { }
+
     protected virtual void Update()
     {
         if (!canMove || target == null) return;
         Vector3 to = target.position - transform.position;
         to.y = 0;
+        bool reached = TargetReached;
         TargetReached = to.magnitude <= endReachedDistance;
+        if (TargetReached && !reached) OnTargetReached();
         if (TargetReached) return;
         transform.position = Vector3.MoveTowards(transform.position, transform.position + to, speed * Time.deltaTime);
     }

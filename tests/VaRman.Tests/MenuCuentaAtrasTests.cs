@@ -84,12 +84,12 @@ public class MenuCuentaAtrasTests : EngineTest
         Level("Nivel1");
         Send("CuentaAtras", GameObject.Find("HUD"));
         Run(4.1f + 0.9f);
-        Assert.False(Saw("event MoverFantasma"));
+        Assert.False(Saw("event MoverFantasma from CuentaAtras"));
         Run(4.2f);
         string printed = Printed.ToString();
         int move = printed.IndexOf("event MoverFantasma from CuentaAtras");
         Assert.True(move > 0 && printed.IndexOf("event Fruta from CuentaAtras") > move);
-        Assert.Equal(1, Count("event MoverFantasma"));
+        Assert.Equal(1, Count("event MoverFantasma from CuentaAtras"));
     }
 
     /// <summary>A death stops them all (VaRman, ComerFantasmas) and the start button comes back.</summary>

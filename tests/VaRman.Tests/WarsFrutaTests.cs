@@ -17,6 +17,9 @@ public class WarsFrutaTests : EngineTest
         Do("frames 2");
         Assert.Equal(0, Shown);
         Assert.NotNull(GameObject.Find("FrutaWars"));
+        // The rivals held where they stand (a move request is dropped while Calculando), or their bombs
+        // end the idle player's lives, and the level, first.
+        foreach (string r in new[] { "Rival1", "Rival2", "Rival3" }) GameObject.Find(r).GetComponent<WarsRival_Component>().ExposedVariables.Calculando = true;
         Do("click BotonStart");
         for (int i = 0; i < 100 && !Saw("event Fruta from CuentaAtras"); i++) Run(0.1f);
         Assert.True(Saw("event Fruta from CuentaAtras"));

@@ -97,12 +97,15 @@ public class WarsModeTests : EngineTest
         Send("CocosComidos", Obj(eaters[1]));
     }
 
-    /// <summary>Started as a player starts it; the player then runs over every dot before the rivals move.</summary>
+    /// <summary>Started as a player starts it, the rivals held where they stand (a move request is
+    /// dropped while Calculando); the player then runs over every dot.</summary>
     [Fact]
     public void ThePlayerWhomNoRivalOutateCompletesTheLevel()
     {
         Load("WarsNivel1");
-        Do("frames 2", "click BotonStart", "frames 250");
+        Do("frames 2");
+        foreach (string r in new[] { "Rival1", "Rival2", "Rival3" }) Obj(r).GetComponent<WarsRival_Component>().ExposedVariables.Calculando = true;
+        Do("click BotonStart", "frames 250");
         GameObject[] dots = Obj("Variables").GetComponent<Variables_Component>().CocosLista;
         foreach (GameObject dot in dots)
             Do("move Player " + dot.transform.position.x + " 0 " + dot.transform.position.z, "frames 2");

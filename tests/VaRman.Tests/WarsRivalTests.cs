@@ -15,11 +15,13 @@ public class WarsRivalTests : EngineTest
     static int Drops(string printed) { return Regex.Matches(printed, "shown (Bomb|Mine)\\d").Count; }
 
     /// <summary>The level, with Rival2 and Rival3 (near each other at the start) and their targets
-    /// moved apart, so that only Rival1 may find someone near.</summary>
+    /// moved apart, so that only Rival1 may find someone near; the rivals are held where they stand
+    /// (a move request is dropped while Calculando).</summary>
     static void Level()
     {
         Load("WarsNivel1");
         Do("frames 2", "move Rival2 8 0 -1", "move PosicionRival2 8 0 -1", "move Rival3 9 0 -5", "move PosicionRival3 9 0 -5");
+        foreach (string r in new[] { "Rival1", "Rival2", "Rival3" }) Rival(r).Calculando = true;
     }
 
     [Fact]
