@@ -138,7 +138,7 @@ static class LevelScene
         {
             Graph<VaRman_Component>(c, ("VelocidadAnimacion", 1f));
             Graph<Cocos_Component>(Eater<CapsuleCollider>("ComeCocos", c, DotEater));
-            Graph<Pildoras_Component>(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), ("DuracionPildora", 8f));
+            Graph<Pildoras_Component>(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater), ("DuracionPildora", 8f), ("VelocidadPildora", 1.5f));
             Graph<ComerFantasmas_Component>(Eater<CapsuleCollider>("ComeFantasmas", c, GhostContact));
             return c;
         }

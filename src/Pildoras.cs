@@ -5,9 +5,11 @@ using UnityEngine;
 /// <summary>
 /// The player's power-pill trigger, on "PildorasPlayer". As WarsPildoras does in Wars levels,
 /// everything that enters the owner's trigger is a pill: it is hidden, ComerFantasmas becomes true
-/// and ListaFantasmasComibles takes the ghosts of Variables_Component.Fantasmas. DuracionPildora
-/// seconds later ComerFantasmas is false again and "FinMultiplicador" goes to all, on which
-/// ComerFantasmas resets its points.
+/// and ListaFantasmasComibles takes the ghosts of Variables_Component.Fantasmas; each is
+/// FantasmaComible, wears "FantasmaPildora" on Hijo and moves at VelocidadPildora, SonidoPildoras
+/// plays and the pill music replaces Musica. DuracionPildora seconds later ComerFantasmas is false
+/// again, the ghosts still listed (not eaten) and the music are put back, and "FinMultiplicador"
+/// goes to all, on which ComerFantasmas resets its points.
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
@@ -19,10 +21,21 @@ public class Pildoras : uScriptLogic
     public bool ComerFantasmas = (bool)false;
     public UnityEngine.GameObject[] ListaFantasmasComibles = new UnityEngine.GameObject[]{};
     public float DuracionPildora = (float)0;
+    public float VelocidadPildora = (float)0;
     private string local_6_System_String = "Variables";
     private string local_11_System_String = "FinMultiplicador";
+    private string local_13_System_String = "SonidoPildoras";
+    private string local_15_System_String = "MusicaPildoras";
+    private string local_17_System_String = "Musica";
+    private string local_18_System_String = "FantasmaPildora";
     UnityEngine.GameObject local_1_UnityEngine_GameObject = default(UnityEngine.GameObject);
     UnityEngine.GameObject local_5_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_12_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_14_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_16_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    // The ghosts and their own materials, kept at the start to put back after each pill.
+    UnityEngine.GameObject[] local_19_UnityEngine_GameObjectArray = new UnityEngine.GameObject[]{};
+    UnityEngine.Material[] local_20_UnityEngine_MaterialArray = new UnityEngine.Material[]{};
     // The pill's clock: running, and the seconds left.
     bool local_8_System_Boolean = (bool)false;
     float local_9_System_Single = (float)0;
@@ -40,6 +53,12 @@ public class Pildoras : uScriptLogic
     {
         if ( null == local_5_UnityEngine_GameObject || false == m_RegisteredForEvents )
             local_5_UnityEngine_GameObject = GameObject.Find( local_6_System_String );
+        if ( null == local_12_UnityEngine_GameObject || false == m_RegisteredForEvents )
+            local_12_UnityEngine_GameObject = GameObject.Find( local_13_System_String );
+        if ( null == local_14_UnityEngine_GameObject || false == m_RegisteredForEvents )
+            local_14_UnityEngine_GameObject = GameObject.Find( local_15_System_String );
+        if ( null == local_16_UnityEngine_GameObject || false == m_RegisteredForEvents )
+            local_16_UnityEngine_GameObject = GameObject.Find( local_17_System_String );
         if ( null == owner_Connection_0 )
         {
             owner_Connection_0 = parentGameObject;
@@ -95,6 +114,7 @@ public class Pildoras : uScriptLogic
     {
         SyncUnityHooks( );
         m_RegisteredForEvents = true;
+        Relay_In_21( );
     }
 
     public void OnEnable()
@@ -172,6 +192,51 @@ public class Pildoras : uScriptLogic
             ListaFantasmasComibles = new List<GameObject>( cs.Fantasmas ).ToArray( );
         else
             ListaFantasmasComibles = new GameObject[]{};
+        Relay_In_22( );
+    }
+
+    /// <summary>
+    /// Every ghost still wears its own material at the start. A ghost without Fantasma_Component
+    /// keeps none and is left alone by the pill.
+    /// </summary>
+    void Relay_In_21()
+    {
+        if ( null == local_5_UnityEngine_GameObject )
+            return;
+        local_19_UnityEngine_GameObjectArray = local_5_UnityEngine_GameObject.GetComponent<Variables_Component>( ).Fantasmas;
+        local_20_UnityEngine_MaterialArray = new Material[ local_19_UnityEngine_GameObjectArray.Length ];
+        for ( int i = 0; i < local_19_UnityEngine_GameObjectArray.Length; i++ )
+        {
+            Fantasma_Component cs = local_19_UnityEngine_GameObjectArray[ i ].GetComponent<Fantasma_Component>( );
+            if ( null != cs )
+                local_20_UnityEngine_MaterialArray[ i ] = cs.Hijo.renderer.material;
+        }
+    }
+
+    void Relay_In_22()
+    {
+        Material pildora = Resources.Load( local_18_System_String, typeof(Material) ) as Material;
+        foreach ( GameObject fantasma in ListaFantasmasComibles )
+        {
+            Fantasma_Component cs = fantasma.GetComponent<Fantasma_Component>( );
+            if ( null == cs )
+                continue;
+            cs.FantasmaComible = true;
+            cs.Hijo.renderer.material = pildora;
+            fantasma.GetComponent<AIPathFantasma>( ).speed = VelocidadPildora;
+        }
+        Relay_Play_23( );
+    }
+
+    /// <summary>
+    /// MusicaPildoras is stopped on a death and silent until a pill, so the pill plays it.
+    /// </summary>
+    void Relay_Play_23()
+    {
+        local_12_UnityEngine_GameObject.GetComponent<AudioSource>( ).Play( );
+        local_14_UnityEngine_GameObject.GetComponent<AudioSource>( ).Play( );
+        local_14_UnityEngine_GameObject.GetComponent<AudioSource>( ).volume = 1;
+        local_16_UnityEngine_GameObject.GetComponent<AudioSource>( ).volume = 0;
         Relay_In_7( );
     }
 
@@ -193,6 +258,26 @@ public class Pildoras : uScriptLogic
     void Relay_False_10()
     {
         ComerFantasmas = false;
+        Relay_In_24( );
+    }
+
+    /// <summary>
+    /// The ghosts eaten meanwhile left the list; the others get back their own material and
+    /// VelocidadOriginal, and the music goes back.
+    /// </summary>
+    void Relay_In_24()
+    {
+        foreach ( GameObject fantasma in ListaFantasmasComibles )
+        {
+            Fantasma_Component cs = fantasma.GetComponent<Fantasma_Component>( );
+            if ( null == cs )
+                continue;
+            cs.FantasmaComible = false;
+            cs.Hijo.renderer.material = local_20_UnityEngine_MaterialArray[ Array.IndexOf( local_19_UnityEngine_GameObjectArray, fantasma ) ];
+            fantasma.GetComponent<AIPathFantasma>( ).speed = cs.VelocidadOriginal;
+        }
+        local_14_UnityEngine_GameObject.GetComponent<AudioSource>( ).volume = 0;
+        local_16_UnityEngine_GameObject.GetComponent<AudioSource>( ).volume = 1;
         Relay_SendCustomEvent_11( );
     }
 

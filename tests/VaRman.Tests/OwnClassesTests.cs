@@ -38,6 +38,7 @@ public class OwnClassesTests : EngineTest
     {
         GameObject[] ghosts = { Make("FantasmaRojo"), Make("FantasmaVerde") };
         Make("Variables", null, typeof(Variables_Component)).GetComponent<Variables_Component>().Fantasmas = ghosts;
+        foreach (string sound in new[] { "SonidoPildoras", "MusicaPildoras", "Musica" }) Make(sound, null, typeof(AudioSource));
         GameObject player = Make("Player");
         GameObject trigger = Make("PildorasPlayer", player, typeof(CapsuleCollider), typeof(Pildoras_Component));
         trigger.GetComponent<CapsuleCollider>().isTrigger = true;
