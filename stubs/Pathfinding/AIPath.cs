@@ -1,5 +1,6 @@
 // Stand-in for A* Pathfinding Project's AIPath: no navigation mesh; while enabled it moves its
-// object straight towards its target at speed, and stops within endReachedDistance of it.
+// object straight towards its target at speed, and stops within endReachedDistance of it. Every
+// repathRate seconds it starts a new path, which has not reached the target yet.
 using UnityEngine;
 
 public class AIPath : MonoBehaviour
@@ -12,8 +13,9 @@ public class AIPath : MonoBehaviour
     public bool canMove = true;
 
     public bool TargetReached { get; private set; }
+    float nextRepath;
 
-    /// <summary>Called once each time the target is reached.</summary>
+    /// <summary>Called once each time a path reaches the target.</summary>
     public virtual void OnTargetReached() { }
 
     protected virtual void Update()
@@ -21,6 +23,11 @@ public class AIPath : MonoBehaviour
         if (!canMove || target == null) return;
         Vector3 to = target.position - transform.position;
         to.y = 0;
+        if (Time.time >= nextRepath)
+        {
+            nextRepath = Time.time + repathRate;
+            TargetReached = false;
+        }
         bool reached = TargetReached;
         TargetReached = to.magnitude <= endReachedDistance;
         if (TargetReached && !reached) OnTargetReached();

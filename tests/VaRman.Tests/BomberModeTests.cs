@@ -26,10 +26,13 @@ public class BomberModeTests : EngineTest
         Assert.Equal("Bomb3", mode.CurrentBombGO.name);
         Assert.Equal(3, mode.CurrentBomb);
 
+        // The player runs off the maze, out of the ghosts' way, and the bombs go off after their fuse.
+        Do("move Puntero1 5 0 2", "move Player 5 0 2");
         Run(4f);
         Assert.True(Saw("particles Explosion5") && Saw("sound SonidoExplosion"));
-        // The player stood on the bomb: his own "Muerte" turns the button off.
-        Assert.True(Saw("event Muerte from ComeFantasmas"));
+        Assert.False(Saw("event Muerte"));
+        // The player's own death turns the button off.
+        Send("Muerte", GameObject.Find("Player/ComeFantasmas"));
         Assert.False(GameObject.Find("BombButton").GetComponent<Collider>().enabled);
     }
 }

@@ -91,8 +91,8 @@ public class FantasmaTests : EngineTest
         Assert.Equal(1f, Volume("Musica"));
     }
 
-    /// <summary>Nothing lets the player drop a bomb in a Bomber level: the bomb is dropped as
-    /// BombTests drops it, by FantasmaRojo's cell as the countdown starts.</summary>
+    /// <summary>The bomb is dropped as BombTests drops it, by FantasmaRojo's cell as the countdown
+    /// starts, so that it goes off before the ghost roams away.</summary>
     [Fact]
     public void ABlastSendsAGhostHomeEatenWithoutPoints()
     {
