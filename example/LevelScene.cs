@@ -153,14 +153,10 @@ static class LevelScene
         contact.GetComponent<Collider>().isTrigger = false;
         contact.GetComponent<Collider>().enabled = !isPlayer;
         Graph<WarsComerFantasmas_Component>(contact);
-        GameObject pillEater = Trigger<CapsuleCollider>("PildorasPlayer", c, Vector3.zero, PillEater);
-        pillEater.GetComponent<Collider>().enabled = !isPlayer;
-        Graph<WarsPildoras_Component>(pillEater, ("MaterialPildora", new Material("MaterialPildora")),
+        Graph<WarsPildoras_Component>(Eater<CapsuleCollider>("PildorasPlayer", c, PillEater, !isPlayer), ("MaterialPildora", new Material("MaterialPildora")),
             ("DuracionPildora", 8f), ("DuracionParpadeo", 0.25f), ("ParpadeosFantasmas", 4), ("VelocidadPildora", 2f));
         // The player's dot eater is the "ComeCocos" that the countdown turns on; the rivals' are on from the start.
-        GameObject dotEater = Trigger<CapsuleCollider>(isPlayer ? "ComeCocos" : name + "Comecocos", c, Vector3.zero, DotEater);
-        dotEater.GetComponent<Collider>().enabled = !isPlayer;
-        Graph<WarsCocos_Component>(dotEater);
+        Graph<WarsCocos_Component>(Eater<CapsuleCollider>(isPlayer ? "ComeCocos" : name + "Comecocos", c, DotEater, !isPlayer));
         // Nothing turns "ComeFruta" on either; its first child is the red pill's effect.
         GameObject fruitEater = Trigger<CapsuleCollider>("ComeFruta", c, Vector3.zero, FruitEater);
         Obj("EfectoPildoraRoja", fruitEater).With<ParticleSystem>();
@@ -168,11 +164,12 @@ static class LevelScene
         return c;
     }
 
-    /// <summary>A trigger child of a character that eats what its layer meets; off until the countdown ends.</summary>
-    static GameObject Eater<T>(string name, GameObject character, int layer) where T : Collider
+    /// <summary>A trigger child of a character that eats what its layer meets; off until the countdown
+    /// ends, unless on from the start.</summary>
+    static GameObject Eater<T>(string name, GameObject character, int layer, bool on = false) where T : Collider
     {
         GameObject e = Trigger<T>(name, character, Vector3.zero, layer);
-        e.GetComponent<Collider>().enabled = false;
+        e.GetComponent<Collider>().enabled = on;
         return e;
     }
 
