@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -22,31 +20,31 @@ public static class NodesExample
         GameObject target = GameObject.Find("Box");
 
         new veldaNo_CircleVector3().In(Vector3.zero, 2f, true, 4, false, 0f, 0f, out Vector3[] circle);
-        Console.WriteLine("Circle (Vector3): " + string.Join(" ", circle.Select(p => p.ToString())));
+        Host.Out.WriteLine("Circle (Vector3): " + string.Join(" ", circle));
 
         new veldaNo_EncapsulateBounds().In(new Bounds(Vector3.zero, Vector3.one), target, true, out Bounds grown);
-        Console.WriteLine("Encapsulate Bounds with Box: " + grown);
+        Host.Out.WriteLine("Encapsulate Bounds with Box: " + grown);
 
         float[,] grid = new float[3, 4];
         new veldaNo_Get2DListSizeFloat().In(grid, out int rows, out int columns);
-        Console.WriteLine("Get 2D List Size (Float): " + rows + " x " + columns);
+        Host.Out.WriteLine("Get 2D List Size (Float): " + rows + " x " + columns);
 
         new veldaNo_Get3DListSizeFloat().In(new float[2, 3, 4], out int first, out int second, out int third);
-        Console.WriteLine("Get 3D List Size (Float): " + first + " x " + second + " x " + third);
+        Host.Out.WriteLine("Get 3D List Size (Float): " + first + " x " + second + " x " + third);
 
         new veldaNo_ReplaceValueAtIndexIn2DListFloat().In(grid, 1, 2, 7.5f, out float[,] modified);
-        Console.WriteLine("Replace Value At Index In 2D List (Float): [1,2] = " + modified[1, 2]);
+        Host.Out.WriteLine("Replace Value At Index In 2D List (Float): [1,2] = " + modified[1, 2]);
 
         new veldaNo_GetComponentsAsyncOperation().In(new AsyncOperation { priority = 2 }, out bool isDone, out float progress, out int priority);
-        Console.WriteLine("Get Components (AsyncOperation): isDone " + isDone + ", progress " + progress + ", priority " + priority);
+        Host.Out.WriteLine("Get Components (AsyncOperation): isDone " + isDone + ", progress " + progress + ", priority " + priority);
 
         new veldaNo_GetTimeSinceLevelLoad().In(out float levelTime);
-        Console.WriteLine("Get Time Since Level Load: " + levelTime.ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + " s");
+        Host.Out.WriteLine("Get Time Since Level Load: " + levelTime.ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + " s");
 
         new veldaNo_SetAnimationClip().In(new AnimationClip("Take 001"), out AnimationClip clip);
-        Console.WriteLine("Set (AnimationClip): " + clip.name);
+        Host.Out.WriteLine("Set (AnimationClip): " + clip.name);
 
         new veldaNo_SetScreenOrientation().Portrait();
-        Console.WriteLine("Set Orientation: " + Screen.orientation);
+        Host.Out.WriteLine("Set Orientation: " + Screen.orientation);
     }
 }
