@@ -650,6 +650,7 @@ public class MenuBotonCamara : uScriptLogic
    /// </summary>
    void Relay_In_0()
    {
+      logic_uScriptAct_RaycastFromScreenPoint_ScreenPosition_0 = local_2_UnityEngine_Vector2;
       logic_uScriptAct_RaycastFromScreenPoint_uScriptAct_RaycastFromScreenPoint_0.In(logic_uScriptAct_RaycastFromScreenPoint_Camera_0, logic_uScriptAct_RaycastFromScreenPoint_ScreenPosition_0, logic_uScriptAct_RaycastFromScreenPoint_Distance_0, logic_uScriptAct_RaycastFromScreenPoint_layerMask_0, logic_uScriptAct_RaycastFromScreenPoint_include_0, logic_uScriptAct_RaycastFromScreenPoint_showRay_0, out logic_uScriptAct_RaycastFromScreenPoint_HitObject_0, out logic_uScriptAct_RaycastFromScreenPoint_HitDistance_0, out logic_uScriptAct_RaycastFromScreenPoint_HitLocation_0, out logic_uScriptAct_RaycastFromScreenPoint_HitNormal_0);
       local_3_UnityEngine_GameObject = logic_uScriptAct_RaycastFromScreenPoint_HitObject_0;
       if((this.local_3_UnityEngine_GameObject_previous != local_3_UnityEngine_GameObject) || (m_RegisteredForEvents) == false)
