@@ -215,7 +215,7 @@ namespace UnityEngine
     public struct LayerMask
     {
         public int value;
-        /// <summary>Not in Unity; src/UIMainMenu.2.cs builds its masks this way.</summary>
+        /// <summary>Not in Unity; src/UIMainMenu.NodeInstances.cs builds its masks this way.</summary>
         public LayerMask(int value) { this.value = value; }
         public static implicit operator int(LayerMask m) { return m.value; }
         public static implicit operator LayerMask(int v) { return new LayerMask { value = v }; }
